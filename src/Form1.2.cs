@@ -9,127 +9,159 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace DorlaNix
 {
-    [DesignerGenerated()]
     public partial class Form1 : Form
     {
 
-        private double Ftu;
-        private double Fty;
-        private double BoreDiameter;
-        private double LugRadius;
-        private double LugThickness;
-        private double h0;
-        private double h1;
-        private double h2;
-        private double h3;
-        private double h4;
-        private double havg;
-        private double KbrTol;
-        private double KtuTol;
-        private double Pbru;
-        private double Fbru;
-        private double Ptru;
-        private double Ptru_meth;
-        private double Ftru;
-        private double Ptrans;
-        private double FF;
-        private double LF;
-        private double Paxial;
-        private double Ktru;
-        private double KtruTol;
-        private double p_mag;
-        private double angle;
-        private double alpha_ang;
-        private double beta_ang;
-        private double ecc_a;
-        private double ecc_t;
-        private double e_lug;
-        private double a_lug;
-        private double elong;
-        private double Knu;
-        private double Pnu;
-        private double Fnu;
-        private double Pnu_meth;
-        private double paxu;
-        private double RFbru;
-        private double RFtu;
-        private double Modulus;
-        private double man_geo;
-        private double man_k;
-        private double man_h0;
-        private double man_h1;
-        private double man_h2;
-        private double man_h3;
-        private double man_h4;
-        private double man_a;
-        private double man_e;
-        private double man_w;
-        private double man_kbru;
-        private double man_knu;
-        private double man_ktru;
-        private double RFbry;
-        private double RFty;
-        private int opt_force;
-        /// <summary>
-        /// This holds the latest native result. GetMethodsForReport reads its *_meth codes, so it
-        /// must be filled by lug_data_w before the report texts are built.
-        /// </summary>
-        private lug_vals lug_dll;
-        private methods meth_list;
-        /// <summary>
-        /// The value 1 selects the metric conversion path in lug_data_w. Any other value passes the
-        /// inputs through unchanged.
-        /// </summary>
-        private int metric;
-        /// <summary>
-        /// Dividing a metric stress by this gives the stress unit the native library works in. For
-        /// example, 100 / 0.00689475729 ≈ 14503.8. Results are multiplied by it on the way back.
-        /// </summary>
-        private const double metprscnv = 0.00689475729d;
-        /// <summary>
-        /// Metric lengths are divided by this before the native call and multiplied by it
-        /// afterwards. For example, 50.8 / 25.40000003 ≈ 2.0.
-        /// </summary>
-        private const double metlncnv = 25.40000003d;
-        /// <summary>
-        /// Metric forces are divided by this before the call and multiplied by it afterwards. For
-        /// example, 1000 / 4.44822162825 ≈ 224.81.
-        /// </summary>
-        private const double metfcnv = 4.44822162825d;
-        /// <summary>
-        /// The argument order and types here must match the native entry point exactly. Adding,
-        /// removing or reordering a parameter shifts every later value on the Cdecl stack, and
-        /// nothing reports the mismatch at run time.
-        /// </summary>
-        [DllImport("KFuncsDLL.dll", EntryPoint = "?main@LugBearKFuncs@KFuncs@@SA?AUlug_data@12@NNNNNNNNNNNNNNNNNHNNNNNNNHHNNNNNNNNNNN@Z", CallingConvention = CallingConvention.Cdecl)]
-        public static extern lug_vals lug_data(double Ftu, double Fty, double Modulus, double elong, double rfbru, double rftu, double rfbry, double rfty, double diameter, double radius, double thickness, double ecc_a, double ecc_t, double alpha, double beta, double ff, double lf, int opt_force, double pmag, double angle, double pax, double ptran, double kbrtol, double ktutol, double ktrutol, int man_geo, int man_k, double man_h0, double man_h1, double man_h2, double man_h3, double man_h4, double man_a, double man_e, double man_w, double man_kbru, double man_knu, double man_ktru);
-        internal virtual TabControl TabControl1 { [MethodImpl(MethodImplOptions.Synchronized)]
-        get; [MethodImpl(MethodImplOptions.Synchronized)]
-        set; }
+        internal virtual TabControl TabControl1
+        {
+            get { return _TabControl1; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                DrawItemEventHandler handler1 = TabControl1_DrawItem;
+                EventHandler handler2 = (sender, e) => upgrade();
+                if (_TabControl1 != null)
+                {
+                    _TabControl1.DrawItem -= handler1;
+                    _TabControl1.SelectedIndexChanged -= handler2;
+                }
+                _TabControl1 = value;
+                if (_TabControl1 != null)
+                {
+                    _TabControl1.DrawItem += handler1;
+                    _TabControl1.SelectedIndexChanged += handler2;
+                }
+            }
+        }
 
-        internal virtual TextBox TextBox22 { [MethodImpl(MethodImplOptions.Synchronized)]
-        get; [MethodImpl(MethodImplOptions.Synchronized)]
-        set; }
+        internal virtual TextBox TextBox22
+        {
+            get { return _TextBox22; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = TextBox22_TextChanged;
+                if (_TextBox22 != null)
+                {
+                    _TextBox22.TextChanged -= handler;
+                }
+                _TextBox22 = value;
+                if (_TextBox22 != null)
+                {
+                    _TextBox22.TextChanged += handler;
+                }
+            }
+        }
 
-        internal virtual NumericUpDown NumericUpDown3 { [MethodImpl(MethodImplOptions.Synchronized)]
-        get; [MethodImpl(MethodImplOptions.Synchronized)]
-        set; }
+        internal virtual NumericUpDown NumericUpDown3
+        {
+            get { return _NumericUpDown3; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler1 = NumericUpDown3_ValueChanged;
+                EventHandler handler2 = (sender, e) => k_offset_used_analytics();
+                if (_NumericUpDown3 != null)
+                {
+                    _NumericUpDown3.ValueChanged -= handler1;
+                    _NumericUpDown3.ValueChanged -= handler2;
+                }
+                _NumericUpDown3 = value;
+                if (_NumericUpDown3 != null)
+                {
+                    _NumericUpDown3.ValueChanged += handler1;
+                    _NumericUpDown3.ValueChanged += handler2;
+                }
+            }
+        }
 
-        internal virtual NumericUpDown NumericUpDown2 { [MethodImpl(MethodImplOptions.Synchronized)]
-        get; [MethodImpl(MethodImplOptions.Synchronized)]
-        set; }
+        internal virtual NumericUpDown NumericUpDown2
+        {
+            get { return _NumericUpDown2; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler1 = NumericUpDown2_ValueChanged;
+                EventHandler handler2 = (sender, e) => k_offset_used_analytics();
+                if (_NumericUpDown2 != null)
+                {
+                    _NumericUpDown2.ValueChanged -= handler1;
+                    _NumericUpDown2.ValueChanged -= handler2;
+                }
+                _NumericUpDown2 = value;
+                if (_NumericUpDown2 != null)
+                {
+                    _NumericUpDown2.ValueChanged += handler1;
+                    _NumericUpDown2.ValueChanged += handler2;
+                }
+            }
+        }
 
-        internal virtual NumericUpDown NumericUpDown1 { [MethodImpl(MethodImplOptions.Synchronized)]
-        get; [MethodImpl(MethodImplOptions.Synchronized)]
-        set; }
+        internal virtual NumericUpDown NumericUpDown1
+        {
+            get { return _NumericUpDown1; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler1 = NumericUpDown1_ValueChanged;
+                EventHandler handler2 = (sender, e) => k_offset_used_analytics();
+                if (_NumericUpDown1 != null)
+                {
+                    _NumericUpDown1.ValueChanged -= handler1;
+                    _NumericUpDown1.ValueChanged -= handler2;
+                }
+                _NumericUpDown1 = value;
+                if (_NumericUpDown1 != null)
+                {
+                    _NumericUpDown1.ValueChanged += handler1;
+                    _NumericUpDown1.ValueChanged += handler2;
+                }
+            }
+        }
 
-        internal virtual TextBox TextBox18 { [MethodImpl(MethodImplOptions.Synchronized)]
-        get; [MethodImpl(MethodImplOptions.Synchronized)]
-        set; }
+        internal virtual TextBox TextBox18
+        {
+            get { return _TextBox18; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler1 = TextBox18_TextChanged;
+                EventHandler handler2 = TextBox20_TextChanged;
+                if (_TextBox18 != null)
+                {
+                    _TextBox18.TextChanged -= handler1;
+                    _TextBox18.TextChanged -= handler2;
+                }
+                _TextBox18 = value;
+                if (_TextBox18 != null)
+                {
+                    _TextBox18.TextChanged += handler1;
+                    _TextBox18.TextChanged += handler2;
+                }
+            }
+        }
 
-        internal virtual TextBox TextBox19 { [MethodImpl(MethodImplOptions.Synchronized)]
-        get; [MethodImpl(MethodImplOptions.Synchronized)]
-        set; }
+        internal virtual TextBox TextBox19
+        {
+            get { return _TextBox19; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler1 = AddKtruIntersect;
+                EventHandler handler2 = TextBox20_TextChanged;
+                if (_TextBox19 != null)
+                {
+                    _TextBox19.TextChanged -= handler1;
+                    _TextBox19.TextChanged -= handler2;
+                }
+                _TextBox19 = value;
+                if (_TextBox19 != null)
+                {
+                    _TextBox19.TextChanged += handler1;
+                    _TextBox19.TextChanged += handler2;
+                }
+            }
+        }
 
         internal virtual ErrorProvider ErrorProvider1 { [MethodImpl(MethodImplOptions.Synchronized)]
         get; [MethodImpl(MethodImplOptions.Synchronized)]
@@ -143,79 +175,26 @@ namespace DorlaNix
         get; [MethodImpl(MethodImplOptions.Synchronized)]
         set; }
 
-        internal virtual TextBox TextBox50 { [MethodImpl(MethodImplOptions.Synchronized)]
-        get; [MethodImpl(MethodImplOptions.Synchronized)]
-        set; }
+        internal virtual TextBox TextBox50
+        {
+            get { return _TextBox50; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = AddKtruIntersect;
+                if (_TextBox50 != null)
+                {
+                    _TextBox50.TextChanged -= handler;
+                }
+                _TextBox50 = value;
+                if (_TextBox50 != null)
+                {
+                    _TextBox50.TextChanged += handler;
+                }
+            }
+        }
 
         internal virtual Label Label57 { [MethodImpl(MethodImplOptions.Synchronized)]
-        get; [MethodImpl(MethodImplOptions.Synchronized)]
-        set; }
-
-        internal virtual Label Label73 { [MethodImpl(MethodImplOptions.Synchronized)]
-        get; [MethodImpl(MethodImplOptions.Synchronized)]
-        set; }
-
-        internal virtual Label Label55 { [MethodImpl(MethodImplOptions.Synchronized)]
-        get; [MethodImpl(MethodImplOptions.Synchronized)]
-        set; }
-
-        internal virtual Label Label79 { [MethodImpl(MethodImplOptions.Synchronized)]
-        get; [MethodImpl(MethodImplOptions.Synchronized)]
-        set; }
-
-        internal virtual TextBox TextBox55 { [MethodImpl(MethodImplOptions.Synchronized)]
-        get; [MethodImpl(MethodImplOptions.Synchronized)]
-        set; }
-
-        internal virtual Label Label86 { [MethodImpl(MethodImplOptions.Synchronized)]
-        get; [MethodImpl(MethodImplOptions.Synchronized)]
-        set; }
-
-        internal virtual TextBox TextBox53 { [MethodImpl(MethodImplOptions.Synchronized)]
-        get; [MethodImpl(MethodImplOptions.Synchronized)]
-        set; }
-
-        internal virtual TextBox TextBox54 { [MethodImpl(MethodImplOptions.Synchronized)]
-        get; [MethodImpl(MethodImplOptions.Synchronized)]
-        set; }
-
-        internal virtual TextBox TextBox15 { [MethodImpl(MethodImplOptions.Synchronized)]
-        get; [MethodImpl(MethodImplOptions.Synchronized)]
-        set; }
-
-        internal virtual TextBox TextBox38 { [MethodImpl(MethodImplOptions.Synchronized)]
-        get; [MethodImpl(MethodImplOptions.Synchronized)]
-        set; }
-
-        internal virtual ComboBox ComboBox3 { [MethodImpl(MethodImplOptions.Synchronized)]
-        get; [MethodImpl(MethodImplOptions.Synchronized)]
-        set; }
-
-        internal virtual TextBox TextBox39 { [MethodImpl(MethodImplOptions.Synchronized)]
-        get; [MethodImpl(MethodImplOptions.Synchronized)]
-        set; }
-
-        internal virtual TextBox TextBox40 { [MethodImpl(MethodImplOptions.Synchronized)]
-        get; [MethodImpl(MethodImplOptions.Synchronized)]
-        set; }
-
-        internal virtual TextBox TextBox16 { [MethodImpl(MethodImplOptions.Synchronized)]
-        get; [MethodImpl(MethodImplOptions.Synchronized)]
-        set; }
-
-        internal virtual TextBox TextBox17 { [MethodImpl(MethodImplOptions.Synchronized)]
-        get; [MethodImpl(MethodImplOptions.Synchronized)]
-        set; }
-
-        internal virtual TextBox TextBox73 { [MethodImpl(MethodImplOptions.Synchronized)]
-        get; [MethodImpl(MethodImplOptions.Synchronized)]
-        set; }
-
-        internal virtual TextBox TextBox27 { [MethodImpl(MethodImplOptions.Synchronized)]
-        get; [MethodImpl(MethodImplOptions.Synchronized)]
-        set; }
-
-        internal virtual Label Label89 { [MethodImpl(MethodImplOptions.Synchronized)]
         get; [MethodImpl(MethodImplOptions.Synchronized)]
         set; }
 

@@ -2,8 +2,6 @@ namespace DorlaNix
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        private System.Windows.Forms.Label _Label73;
-
         internal virtual System.Windows.Forms.Label Label73
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -18,8 +16,6 @@ namespace DorlaNix
                 _Label73 = value;
             }
         }
-
-        private System.Windows.Forms.TextBox _TextBox51;
 
         internal virtual System.Windows.Forms.TextBox TextBox51
         {
@@ -36,8 +32,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.TextBox _TextBox52;
-
         internal virtual System.Windows.Forms.TextBox TextBox52
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -52,8 +46,6 @@ namespace DorlaNix
                 _TextBox52 = value;
             }
         }
-
-        private System.Windows.Forms.Label _Label75;
 
         internal virtual System.Windows.Forms.Label Label75
         {
@@ -70,8 +62,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.Label _Label76;
-
         internal virtual System.Windows.Forms.Label Label76
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -86,8 +76,6 @@ namespace DorlaNix
                 _Label76 = value;
             }
         }
-
-        private System.Windows.Forms.Label _Label55;
 
         internal virtual System.Windows.Forms.Label Label55
         {
@@ -104,8 +92,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.Label _Label79;
-
         internal virtual System.Windows.Forms.Label Label79
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -120,8 +106,6 @@ namespace DorlaNix
                 _Label79 = value;
             }
         }
-
-        private System.Windows.Forms.TextBox _TextBox56;
 
         internal virtual System.Windows.Forms.TextBox TextBox56
         {
@@ -138,8 +122,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.TextBox _TextBox57;
-
         internal virtual System.Windows.Forms.TextBox TextBox57
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -154,8 +136,6 @@ namespace DorlaNix
                 _TextBox57 = value;
             }
         }
-
-        private System.Windows.Forms.Label _Label81;
 
         internal virtual System.Windows.Forms.Label Label81
         {
@@ -172,8 +152,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.Label _Label82;
-
         internal virtual System.Windows.Forms.Label Label82
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -188,8 +166,6 @@ namespace DorlaNix
                 _Label82 = value;
             }
         }
-
-        private System.Windows.Forms.Label _Label54;
 
         internal virtual System.Windows.Forms.Label Label54
         {
@@ -206,8 +182,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.TextBox _TextBox55;
-
         internal virtual System.Windows.Forms.TextBox TextBox55
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -222,8 +196,6 @@ namespace DorlaNix
                 _TextBox55 = value;
             }
         }
-
-        private System.Windows.Forms.TextBox _TextBox59;
 
         internal virtual System.Windows.Forms.TextBox TextBox59
         {
@@ -240,8 +212,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.Label _Label84;
-
         internal virtual System.Windows.Forms.Label Label84
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -256,8 +226,6 @@ namespace DorlaNix
                 _Label84 = value;
             }
         }
-
-        private System.Windows.Forms.TextBox _TextBox58;
 
         internal virtual System.Windows.Forms.TextBox TextBox58
         {
@@ -274,8 +242,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.Label _Label83;
-
         internal virtual System.Windows.Forms.Label Label83
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -290,8 +256,6 @@ namespace DorlaNix
                 _Label83 = value;
             }
         }
-
-        private System.Windows.Forms.Label _Label86;
 
         internal virtual System.Windows.Forms.Label Label86
         {
@@ -308,8 +272,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.TextBox _TextBox60;
-
         internal virtual System.Windows.Forms.TextBox TextBox60
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -324,8 +286,6 @@ namespace DorlaNix
                 _TextBox60 = value;
             }
         }
-
-        private System.Windows.Forms.Label _Label85;
 
         internal virtual System.Windows.Forms.Label Label85
         {
@@ -342,8 +302,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.Label _Label88;
-
         internal virtual System.Windows.Forms.Label Label88
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -358,8 +316,6 @@ namespace DorlaNix
                 _Label88 = value;
             }
         }
-
-        private System.Windows.Forms.Label _Label87;
 
         internal virtual System.Windows.Forms.Label Label87
         {
@@ -376,8 +332,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.TabPage _TabPage8;
-
         internal virtual System.Windows.Forms.TabPage TabPage8
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -392,8 +346,6 @@ namespace DorlaNix
                 _TabPage8 = value;
             }
         }
-
-        private System.Windows.Forms.PictureBox _PictureBox3;
 
         internal virtual System.Windows.Forms.PictureBox PictureBox3
         {
@@ -415,8 +367,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.TabPage _TabPage10;
-
         internal virtual System.Windows.Forms.TabPage TabPage10
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -431,8 +381,6 @@ namespace DorlaNix
                 _TabPage10 = value;
             }
         }
-
-        private System.Windows.Forms.PictureBox _PictureBox5;
 
         internal virtual System.Windows.Forms.PictureBox PictureBox5
         {
@@ -454,8 +402,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.TextBox _TextBox32;
-
         internal virtual System.Windows.Forms.TextBox TextBox32
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -476,8 +422,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.Label _Label102;
-
         internal virtual System.Windows.Forms.Label Label102
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -492,8 +436,6 @@ namespace DorlaNix
                 _Label102 = value;
             }
         }
-
-        private System.Windows.Forms.Button _Button8;
 
         internal virtual System.Windows.Forms.Button Button8
         {
@@ -522,8 +464,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.TabPage _TabPage12;
-
         internal virtual System.Windows.Forms.TabPage TabPage12
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -545,8 +485,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.RichTextBox _RichTextBox1;
-
         internal virtual System.Windows.Forms.RichTextBox RichTextBox1
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -562,8 +500,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.Label _Label112;
-
         internal virtual System.Windows.Forms.Label Label112
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -578,8 +514,6 @@ namespace DorlaNix
                 _Label112 = value;
             }
         }
-
-        private System.Windows.Forms.TextBox _TextBox63;
 
         internal virtual System.Windows.Forms.TextBox TextBox63
         {
@@ -601,8 +535,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.Label _Label111;
-
         internal virtual System.Windows.Forms.Label Label111
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -617,8 +549,6 @@ namespace DorlaNix
                 _Label111 = value;
             }
         }
-
-        private System.Windows.Forms.TextBox _TextBox62;
 
         internal virtual System.Windows.Forms.TextBox TextBox62
         {
@@ -640,8 +570,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.Label _Label110;
-
         internal virtual System.Windows.Forms.Label Label110
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -656,8 +584,6 @@ namespace DorlaNix
                 _Label110 = value;
             }
         }
-
-        private System.Windows.Forms.TextBox _TextBox61;
 
         internal virtual System.Windows.Forms.TextBox TextBox61
         {
@@ -679,8 +605,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.Label _Label109;
-
         internal virtual System.Windows.Forms.Label Label109
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -695,8 +619,6 @@ namespace DorlaNix
                 _Label109 = value;
             }
         }
-
-        private System.Windows.Forms.TextBox _TextBox37;
 
         internal virtual System.Windows.Forms.TextBox TextBox37
         {
@@ -718,8 +640,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.Label _Label108;
-
         internal virtual System.Windows.Forms.Label Label108
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -734,8 +654,6 @@ namespace DorlaNix
                 _Label108 = value;
             }
         }
-
-        private System.Windows.Forms.TextBox _TextBox35;
 
         internal virtual System.Windows.Forms.TextBox TextBox35
         {
@@ -757,8 +675,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.Label _Label113;
-
         internal virtual System.Windows.Forms.Label Label113
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -773,8 +689,6 @@ namespace DorlaNix
                 _Label113 = value;
             }
         }
-
-        private System.Windows.Forms.TextBox _TextBox64;
 
         internal virtual System.Windows.Forms.TextBox TextBox64
         {
@@ -795,8 +709,6 @@ namespace DorlaNix
                     _TextBox64.TextChanged += CheckReportInuput;
             }
         }
-
-        private System.Windows.Forms.Button _Button22;
 
         internal virtual System.Windows.Forms.Button Button22
         {
@@ -825,8 +737,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.ToolStripMenuItem _OpenDorlaNixFileToolStripMenuItem;
-
         internal virtual System.Windows.Forms.ToolStripMenuItem OpenDorlaNixFileToolStripMenuItem
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -853,8 +763,6 @@ namespace DorlaNix
                 }
             }
         }
-
-        private System.Windows.Forms.ToolStripMenuItem _SaveDorlaNixFileToolStripMenuItem;
 
         internal virtual System.Windows.Forms.ToolStripMenuItem SaveDorlaNixFileToolStripMenuItem
         {
@@ -883,8 +791,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.Button _Button24;
-
         internal virtual System.Windows.Forms.Button Button24
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -912,8 +818,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.TextBox _TextBox66;
-
         internal virtual System.Windows.Forms.TextBox TextBox66
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -928,8 +832,6 @@ namespace DorlaNix
                 _TextBox66 = value;
             }
         }
-
-        private System.Windows.Forms.Button _Button26;
 
         internal virtual System.Windows.Forms.Button Button26
         {
@@ -951,8 +853,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.TextBox _TextBox67;
-
         internal virtual System.Windows.Forms.TextBox TextBox67
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -967,8 +867,6 @@ namespace DorlaNix
                 _TextBox67 = value;
             }
         }
-
-        private System.Windows.Forms.Button _Button25;
 
         internal virtual System.Windows.Forms.Button Button25
         {
@@ -1000,8 +898,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.ToolStripMenuItem _ResetCalculatorToolStripMenuItem;
-
         internal virtual System.Windows.Forms.ToolStripMenuItem ResetCalculatorToolStripMenuItem
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -1029,8 +925,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.Button _Button27;
-
         internal virtual System.Windows.Forms.Button Button27
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -1050,8 +944,6 @@ namespace DorlaNix
                     _Button27.Click += ClearLugForm;
             }
         }
-
-        private System.Windows.Forms.ToolStripMenuItem _DorlaNixOnlineHelpToolStripMenuItem;
 
         internal virtual System.Windows.Forms.ToolStripMenuItem DorlaNixOnlineHelpToolStripMenuItem
         {
@@ -1080,8 +972,6 @@ namespace DorlaNix
             }
         }
 
-        private System.Windows.Forms.RadioButton _RadioButton4;
-
         internal virtual System.Windows.Forms.RadioButton RadioButton4
         {
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -1108,8 +998,6 @@ namespace DorlaNix
                 }
             }
         }
-
-        private System.Windows.Forms.RadioButton _RadioButton3;
 
         internal virtual System.Windows.Forms.RadioButton RadioButton3
         {

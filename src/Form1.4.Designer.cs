@@ -4,9 +4,6 @@ namespace DorlaNix
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Label168")]
-        private System.Windows.Forms.Label _Label168;
-
         internal virtual System.Windows.Forms.Label Label168
         {
             get
@@ -19,9 +16,6 @@ namespace DorlaNix
                 _Label168 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Label169")]
-        private System.Windows.Forms.Label _Label169;
 
         internal virtual System.Windows.Forms.Label Label169
         {
@@ -36,9 +30,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TableLayoutPanel9")]
-        private System.Windows.Forms.TableLayoutPanel _TableLayoutPanel9;
-
         internal virtual System.Windows.Forms.TableLayoutPanel TableLayoutPanel9
         {
             get
@@ -51,9 +42,6 @@ namespace DorlaNix
                 _TableLayoutPanel9 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TableLayoutPanel12")]
-        private System.Windows.Forms.TableLayoutPanel _TableLayoutPanel12;
 
         internal virtual System.Windows.Forms.TableLayoutPanel TableLayoutPanel12
         {
@@ -68,9 +56,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TableLayoutPanel10")]
-        private System.Windows.Forms.TableLayoutPanel _TableLayoutPanel10;
-
         internal virtual System.Windows.Forms.TableLayoutPanel TableLayoutPanel10
         {
             get
@@ -83,9 +68,6 @@ namespace DorlaNix
                 _TableLayoutPanel10 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TableLayoutPanel11")]
-        private System.Windows.Forms.TableLayoutPanel _TableLayoutPanel11;
 
         internal virtual System.Windows.Forms.TableLayoutPanel TableLayoutPanel11
         {
@@ -100,9 +82,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TableLayoutPanel13")]
-        private System.Windows.Forms.TableLayoutPanel _TableLayoutPanel13;
-
         internal virtual System.Windows.Forms.TableLayoutPanel TableLayoutPanel13
         {
             get
@@ -115,9 +94,6 @@ namespace DorlaNix
                 _TableLayoutPanel13 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Button20")]
-        private System.Windows.Forms.Button _Button20;
 
         internal virtual System.Windows.Forms.Button Button20
         {
@@ -143,9 +119,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TableLayoutPanel21")]
-        private System.Windows.Forms.TableLayoutPanel _TableLayoutPanel21;
-
         internal virtual System.Windows.Forms.TableLayoutPanel TableLayoutPanel21
         {
             get
@@ -158,9 +131,6 @@ namespace DorlaNix
                 _TableLayoutPanel21 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TableLayoutPanel15")]
-        private System.Windows.Forms.TableLayoutPanel _TableLayoutPanel15;
 
         internal virtual System.Windows.Forms.TableLayoutPanel TableLayoutPanel15
         {
@@ -175,9 +145,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TableLayoutPanel16")]
-        private System.Windows.Forms.TableLayoutPanel _TableLayoutPanel16;
-
         internal virtual System.Windows.Forms.TableLayoutPanel TableLayoutPanel16
         {
             get
@@ -190,9 +157,6 @@ namespace DorlaNix
                 _TableLayoutPanel16 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TableLayoutPanel17")]
-        private System.Windows.Forms.TableLayoutPanel _TableLayoutPanel17;
 
         internal virtual System.Windows.Forms.TableLayoutPanel TableLayoutPanel17
         {
@@ -207,9 +171,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TableLayoutPanel18")]
-        private System.Windows.Forms.TableLayoutPanel _TableLayoutPanel18;
-
         internal virtual System.Windows.Forms.TableLayoutPanel TableLayoutPanel18
         {
             get
@@ -222,9 +183,6 @@ namespace DorlaNix
                 _TableLayoutPanel18 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TableLayoutPanel19")]
-        private System.Windows.Forms.TableLayoutPanel _TableLayoutPanel19;
 
         internal virtual System.Windows.Forms.TableLayoutPanel TableLayoutPanel19
         {
@@ -239,9 +197,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TableLayoutPanel20")]
-        private System.Windows.Forms.TableLayoutPanel _TableLayoutPanel20;
-
         internal virtual System.Windows.Forms.TableLayoutPanel TableLayoutPanel20
         {
             get
@@ -254,9 +209,6 @@ namespace DorlaNix
                 _TableLayoutPanel20 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Chart2")]
-        private System.Windows.Forms.DataVisualization.Charting.Chart _Chart2;
 
         internal virtual System.Windows.Forms.DataVisualization.Charting.Chart Chart2
         {
@@ -271,9 +223,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Button21")]
-        private System.Windows.Forms.Button _Button21;
-
         internal virtual System.Windows.Forms.Button Button21
         {
             get
@@ -286,9 +235,6 @@ namespace DorlaNix
                 _Button21 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TableLayoutPanel29")]
-        private System.Windows.Forms.TableLayoutPanel _TableLayoutPanel29;
 
         internal virtual System.Windows.Forms.TableLayoutPanel TableLayoutPanel29
         {
@@ -303,9 +249,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Panel3")]
-        private System.Windows.Forms.Panel _Panel3;
-
         internal virtual System.Windows.Forms.Panel Panel3
         {
             get
@@ -318,9 +261,6 @@ namespace DorlaNix
                 _Panel3 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Label125")]
-        private System.Windows.Forms.Label _Label125;
 
         internal virtual System.Windows.Forms.Label Label125
         {
@@ -346,9 +286,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Label77")]
-        private System.Windows.Forms.Label _Label77;
-
         internal virtual System.Windows.Forms.Label Label77
         {
             get
@@ -361,9 +298,6 @@ namespace DorlaNix
                 _Label77 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox53")]
-        private System.Windows.Forms.TextBox _TextBox53;
 
         internal virtual System.Windows.Forms.TextBox TextBox53
         {
@@ -389,9 +323,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Label78")]
-        private System.Windows.Forms.Label _Label78;
-
         internal virtual System.Windows.Forms.Label Label78
         {
             get
@@ -404,9 +335,6 @@ namespace DorlaNix
                 _Label78 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox54")]
-        private System.Windows.Forms.TextBox _TextBox54;
 
         internal virtual System.Windows.Forms.TextBox TextBox54
         {
@@ -432,9 +360,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Label63")]
-        private System.Windows.Forms.Label _Label63;
-
         internal virtual System.Windows.Forms.Label Label63
         {
             get
@@ -448,9 +373,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Label19")]
-        private System.Windows.Forms.Label _Label19;
-
         internal virtual System.Windows.Forms.Label Label19
         {
             get
@@ -463,9 +385,6 @@ namespace DorlaNix
                 _Label19 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox15")]
-        private System.Windows.Forms.TextBox _TextBox15;
 
         internal virtual System.Windows.Forms.TextBox TextBox15
         {
@@ -491,9 +410,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox38")]
-        private System.Windows.Forms.TextBox _TextBox38;
-
         internal virtual System.Windows.Forms.TextBox TextBox38
         {
             get
@@ -518,9 +434,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Label21")]
-        private System.Windows.Forms.Label _Label21;
-
         internal virtual System.Windows.Forms.Label Label21
         {
             get
@@ -533,9 +446,6 @@ namespace DorlaNix
                 _Label21 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Label64")]
-        private System.Windows.Forms.Label _Label64;
 
         internal virtual System.Windows.Forms.Label Label64
         {
@@ -550,9 +460,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Label65")]
-        private System.Windows.Forms.Label _Label65;
-
         internal virtual System.Windows.Forms.Label Label65
         {
             get
@@ -565,9 +472,6 @@ namespace DorlaNix
                 _Label65 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Label22")]
-        private System.Windows.Forms.Label _Label22;
 
         internal virtual System.Windows.Forms.Label Label22
         {
@@ -582,9 +486,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Label23")]
-        private System.Windows.Forms.Label _Label23;
-
         internal virtual System.Windows.Forms.Label Label23
         {
             get
@@ -597,9 +498,6 @@ namespace DorlaNix
                 _Label23 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("ComboBox3")]
-        private System.Windows.Forms.ComboBox _ComboBox3;
 
         internal virtual System.Windows.Forms.ComboBox ComboBox3
         {
@@ -625,9 +523,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox39")]
-        private System.Windows.Forms.TextBox _TextBox39;
-
         internal virtual System.Windows.Forms.TextBox TextBox39
         {
             get
@@ -652,9 +547,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox40")]
-        private System.Windows.Forms.TextBox _TextBox40;
-
         internal virtual System.Windows.Forms.TextBox TextBox40
         {
             get
@@ -678,9 +570,6 @@ namespace DorlaNix
                 }
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox16")]
-        private System.Windows.Forms.TextBox _TextBox16;
 
         internal virtual System.Windows.Forms.TextBox TextBox16
         {
@@ -709,9 +598,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox17")]
-        private System.Windows.Forms.TextBox _TextBox17;
-
         internal virtual System.Windows.Forms.TextBox TextBox17
         {
             get
@@ -739,9 +625,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Label115")]
-        private System.Windows.Forms.Label _Label115;
-
         internal virtual System.Windows.Forms.Label Label115
         {
             get
@@ -754,9 +637,6 @@ namespace DorlaNix
                 _Label115 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Label104")]
-        private System.Windows.Forms.Label _Label104;
 
         internal virtual System.Windows.Forms.Label Label104
         {
@@ -771,9 +651,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Label106")]
-        private System.Windows.Forms.Label _Label106;
-
         internal virtual System.Windows.Forms.Label Label106
         {
             get
@@ -787,9 +664,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox65")]
-        private System.Windows.Forms.TextBox _TextBox65;
-
         internal virtual System.Windows.Forms.TextBox TextBox65
         {
             get
@@ -802,9 +676,6 @@ namespace DorlaNix
                 _TextBox65 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox34")]
-        private System.Windows.Forms.TextBox _TextBox34;
 
         internal virtual System.Windows.Forms.TextBox TextBox34
         {
@@ -830,9 +701,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox33")]
-        private System.Windows.Forms.TextBox _TextBox33;
-
         internal virtual System.Windows.Forms.TextBox TextBox33
         {
             get
@@ -857,9 +725,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Label134")]
-        private System.Windows.Forms.Label _Label134;
-
         internal virtual System.Windows.Forms.Label Label134
         {
             get
@@ -872,9 +737,6 @@ namespace DorlaNix
                 _Label134 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Label135")]
-        private System.Windows.Forms.Label _Label135;
 
         internal virtual System.Windows.Forms.Label Label135
         {
@@ -889,9 +751,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox68")]
-        private System.Windows.Forms.TextBox _TextBox68;
-
         internal virtual System.Windows.Forms.TextBox TextBox68
         {
             get
@@ -901,12 +760,18 @@ namespace DorlaNix
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
+                System.EventHandler handler = TextBox13_TextChanged;
+                if (_TextBox68 != null)
+                {
+                    _TextBox68.TextChanged -= handler;
+                }
                 _TextBox68 = value;
+                if (_TextBox68 != null)
+                {
+                    _TextBox68.TextChanged += handler;
+                }
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TextBox69")]
-        private System.Windows.Forms.TextBox _TextBox69;
 
         internal virtual System.Windows.Forms.TextBox TextBox69
         {
@@ -917,12 +782,18 @@ namespace DorlaNix
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
+                System.EventHandler handler = TextBox13_TextChanged;
+                if (_TextBox69 != null)
+                {
+                    _TextBox69.TextChanged -= handler;
+                }
                 _TextBox69 = value;
+                if (_TextBox69 != null)
+                {
+                    _TextBox69.TextChanged += handler;
+                }
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Panel11")]
-        private System.Windows.Forms.Panel _Panel11;
 
         internal virtual System.Windows.Forms.Panel Panel11
         {
@@ -938,9 +809,6 @@ namespace DorlaNix
         }
 
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Panel4")]
-        private System.Windows.Forms.Panel _Panel4;
-
         internal virtual System.Windows.Forms.Panel Panel4
         {
             get
@@ -953,9 +821,6 @@ namespace DorlaNix
                 _Panel4 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton5")]
-        private System.Windows.Forms.RadioButton _RadioButton5;
 
         internal virtual System.Windows.Forms.RadioButton RadioButton5
         {
@@ -984,9 +849,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton6")]
-        private System.Windows.Forms.RadioButton _RadioButton6;
-
         internal virtual System.Windows.Forms.RadioButton RadioButton6
         {
             get
@@ -1014,9 +876,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Panel1")]
-        private System.Windows.Forms.Panel _Panel1;
-
         internal virtual System.Windows.Forms.Panel Panel1
         {
             get
@@ -1029,9 +888,6 @@ namespace DorlaNix
                 _Panel1 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton2")]
-        private System.Windows.Forms.RadioButton _RadioButton2;
 
         internal virtual System.Windows.Forms.RadioButton RadioButton2
         {
@@ -1063,9 +919,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton1")]
-        private System.Windows.Forms.RadioButton _RadioButton1;
-
         internal virtual System.Windows.Forms.RadioButton RadioButton1
         {
             get
@@ -1096,9 +949,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("PictureBox1")]
-        private System.Windows.Forms.PictureBox _PictureBox1;
-
         internal virtual System.Windows.Forms.PictureBox PictureBox1
         {
             get
@@ -1111,9 +961,6 @@ namespace DorlaNix
                 _PictureBox1 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Panel2")]
-        private System.Windows.Forms.Panel _Panel2;
 
         internal virtual System.Windows.Forms.Panel Panel2
         {
@@ -1128,9 +975,6 @@ namespace DorlaNix
             }
         }
 
-        [System.Runtime.CompilerServices.AccessedThroughProperty("TableLayoutPanel22")]
-        private System.Windows.Forms.TableLayoutPanel _TableLayoutPanel22;
-
         internal virtual System.Windows.Forms.TableLayoutPanel TableLayoutPanel22
         {
             get
@@ -1143,9 +987,6 @@ namespace DorlaNix
                 _TableLayoutPanel22 = value;
             }
         }
-
-        [System.Runtime.CompilerServices.AccessedThroughProperty("Button30")]
-        private System.Windows.Forms.Button _Button30;
 
         internal virtual System.Windows.Forms.Button Button30
         {

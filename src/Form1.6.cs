@@ -97,7 +97,7 @@ namespace DorlaNix
 
         private void Button2_Click(object sender, EventArgs e)
         {
-            Chart1.Printing.Print(print_preview: true);
+            Chart1.Printing.Print(showPrintDialog: true);
         }
 
         /// <summary>
@@ -107,7 +107,7 @@ namespace DorlaNix
         private void save_lug_solution_csv(object sender, EventArgs e)
         {
             SaveFileDialog dialog = new SaveFileDialog();
-            dialog.InitialDirectory = FileIO.SpecialDirectories.MyDocuments;
+            dialog.InitialDirectory = Microsoft.VisualBasic.FileIO.SpecialDirectories.MyDocuments;
             dialog.Filter = "csv file|*.csv";
             dialog.Title = "Save csv File";
             dialog.ShowDialog();

@@ -7,7 +7,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 namespace DorlaNix
 {
-    [DesignerGenerated()]
     public partial class Form1 : Form
 	{
 		public void plot_allow_load_curve()

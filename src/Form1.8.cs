@@ -7,8 +7,6 @@ namespace DorlaNix
 {
 	public partial class Form1 : Form
 	{
-		private Button _Button29;
-
 		/// <summary>
 		/// Wiring properties with a setter keep a control's event subscriptions tied to the field.
 		/// Assigning a new control first unhooks the handlers from the old one, so no handler stays
@@ -43,8 +41,6 @@ namespace DorlaNix
 				}
 			}
 		}
-		private TabControl _TabControl5;
-
 		internal virtual TabControl TabControl5
 		{
 			get
@@ -58,8 +54,6 @@ namespace DorlaNix
 				_TabControl5 = value;
 			}
 		}
-		private TabPage _TabPage13;
-
 		internal virtual TabPage TabPage13
 		{
 			get
@@ -73,8 +67,6 @@ namespace DorlaNix
 				_TabPage13 = value;
 			}
 		}
-		private PictureBox _PictureBox2;
-
 		internal virtual PictureBox PictureBox2
 		{
 			get
@@ -88,8 +80,6 @@ namespace DorlaNix
 				_PictureBox2 = value;
 			}
 		}
-		private TabPage _TabPage15;
-
 		internal virtual TabPage TabPage15
 		{
 			get
@@ -103,8 +93,6 @@ namespace DorlaNix
 				_TabPage15 = value;
 			}
 		}
-		private PictureBox _PictureBox8;
-
 		internal virtual PictureBox PictureBox8
 		{
 			get
@@ -118,8 +106,6 @@ namespace DorlaNix
 				_PictureBox8 = value;
 			}
 		}
-		private Button _Button11;
-
 		internal virtual Button Button11
 		{
 			get
@@ -133,8 +119,6 @@ namespace DorlaNix
 				_Button11 = value;
 			}
 		}
-		private TextBox _TextBox73;
-
 		internal virtual TextBox TextBox73
 		{
 			get
@@ -148,8 +132,6 @@ namespace DorlaNix
 				_TextBox73 = value;
 			}
 		}
-		private Label _Label91;
-
 		internal virtual Label Label91
 		{
 			get
@@ -163,8 +145,6 @@ namespace DorlaNix
 				_Label91 = value;
 			}
 		}
-		private Panel _Panel15;
-
 		internal virtual Panel Panel15
 		{
 			get
@@ -178,8 +158,6 @@ namespace DorlaNix
 				_Panel15 = value;
 			}
 		}
-		private Button _Button10;
-
 		internal virtual Button Button10
 		{
 			get
@@ -220,8 +198,6 @@ namespace DorlaNix
 				}
 			}
 		}
-		private ToolStripMenuItem _OnlineReferencesToolStripMenuItem;
-
 		internal virtual ToolStripMenuItem OnlineReferencesToolStripMenuItem
 		{
 			get
@@ -255,8 +231,6 @@ namespace DorlaNix
 				}
 			}
 		}
-		private Button _Button12;
-
 		internal virtual Button Button12
 		{
 			get
@@ -291,8 +265,6 @@ namespace DorlaNix
 				}
 			}
 		}
-		private ToolStripMenuItem _MaterialLibraryToolStripMenuItem;
-
 		internal virtual ToolStripMenuItem MaterialLibraryToolStripMenuItem
 		{
 			get
@@ -326,8 +298,6 @@ namespace DorlaNix
 				}
 			}
 		}
-		private ImageList _ImageList1;
-
 		internal virtual ImageList ImageList1
 		{
 			get
@@ -341,8 +311,6 @@ namespace DorlaNix
 				_ImageList1 = value;
 			}
 		}
-		private TabPage _TabPage18;
-
 		internal virtual TabPage TabPage18
 		{
 			get
@@ -374,8 +342,6 @@ namespace DorlaNix
 				}
 			}
 		}
-		private TableLayoutPanel _TableLayoutPanel25;
-
 		internal virtual TableLayoutPanel TableLayoutPanel25
 		{
 			get
@@ -389,8 +355,6 @@ namespace DorlaNix
 				_TableLayoutPanel25 = value;
 			}
 		}
-		private TableLayoutPanel _TableLayoutPanel26;
-
 		internal virtual TableLayoutPanel TableLayoutPanel26
 		{
 			get
@@ -404,8 +368,6 @@ namespace DorlaNix
 				_TableLayoutPanel26 = value;
 			}
 		}
-		private Button _Button3;
-
 		internal virtual Button Button3
 		{
 			get
@@ -440,8 +402,6 @@ namespace DorlaNix
 				}
 			}
 		}
-		private Button _Button2;
-
 		internal virtual Button Button2
 		{
 			get
@@ -480,8 +440,6 @@ namespace DorlaNix
 		/// solution display reads them through these properties, so they must be assigned before
 		/// any calculation runs.
 		/// </summary>
-		private Chart _Chart1;
-
 		internal virtual Chart Chart1
 		{
 			get
@@ -495,8 +453,6 @@ namespace DorlaNix
 				_Chart1 = value;
 			}
 		}
-		private TableLayoutPanel _TableLayoutPanel27;
-
 		internal virtual TableLayoutPanel TableLayoutPanel27
 		{
 			get
@@ -510,8 +466,6 @@ namespace DorlaNix
 				_TableLayoutPanel27 = value;
 			}
 		}
-		private ProgressBar _ProgressBar1;
-
 		internal virtual ProgressBar ProgressBar1
 		{
 			get
@@ -525,8 +479,6 @@ namespace DorlaNix
 				_ProgressBar1 = value;
 			}
 		}
-		private Button _Button32;
-
 		internal virtual Button Button32
 		{
 			get
@@ -553,8 +505,6 @@ namespace DorlaNix
 				}
 			}
 		}
-		private Button _Button7;
-
 		internal virtual Button Button7
 		{
 			get
@@ -578,8 +528,6 @@ namespace DorlaNix
 				}
 			}
 		}
-		private Button _Button4;
-
 		internal virtual Button Button4
 		{
 			get
@@ -603,8 +551,6 @@ namespace DorlaNix
 				}
 			}
 		}
-		private Button _Button9;
-
 		internal virtual Button Button9
 		{
 			get
@@ -628,8 +574,6 @@ namespace DorlaNix
 				}
 			}
 		}
-		private TabControl _TabControl6;
-
 		internal virtual TabControl TabControl6
 		{
 			get
@@ -643,8 +587,6 @@ namespace DorlaNix
 				_TabControl6 = value;
 			}
 		}
-		private TabPage _TabPage17;
-
 		internal virtual TabPage TabPage17
 		{
 			get
@@ -658,8 +600,6 @@ namespace DorlaNix
 				_TabPage17 = value;
 			}
 		}
-		private ToolStripSeparator _ToolStripSeparator2;
-
 		internal virtual ToolStripSeparator ToolStripSeparator2
 		{
 			get
@@ -673,8 +613,6 @@ namespace DorlaNix
 				_ToolStripSeparator2 = value;
 			}
 		}
-		private ToolStripSeparator _ToolStripSeparator1;
-
 		internal virtual ToolStripSeparator ToolStripSeparator1
 		{
 			get
@@ -688,8 +626,6 @@ namespace DorlaNix
 				_ToolStripSeparator1 = value;
 			}
 		}
-		private ToolStripMenuItem _ExitToolStripMenuItem;
-
 		internal virtual ToolStripMenuItem ExitToolStripMenuItem
 		{
 			get
@@ -715,8 +651,6 @@ namespace DorlaNix
 				}
 			}
 		}
-		private GroupBox _GroupBox4;
-
 		internal virtual GroupBox GroupBox4
 		{
 			get
@@ -730,8 +664,6 @@ namespace DorlaNix
 				_GroupBox4 = value;
 			}
 		}
-		private GroupBox _GroupBox3;
-
 		internal virtual GroupBox GroupBox3
 		{
 			get
@@ -745,8 +677,6 @@ namespace DorlaNix
 				_GroupBox3 = value;
 			}
 		}
-		private GroupBox _GroupBox5;
-
 		internal virtual GroupBox GroupBox5
 		{
 			get
@@ -760,8 +690,6 @@ namespace DorlaNix
 				_GroupBox5 = value;
 			}
 		}
-		private GroupBox _GroupBox6;
-
 		internal virtual GroupBox GroupBox6
 		{
 			get
@@ -775,8 +703,6 @@ namespace DorlaNix
 				_GroupBox6 = value;
 			}
 		}
-		private GroupBox _GroupBox7;
-
 		internal virtual GroupBox GroupBox7
 		{
 			get
@@ -790,8 +716,6 @@ namespace DorlaNix
 				_GroupBox7 = value;
 			}
 		}
-		private TableLayoutPanel _TableLayoutPanel28;
-
 		internal virtual TableLayoutPanel TableLayoutPanel28
 		{
 			get
@@ -805,8 +729,6 @@ namespace DorlaNix
 				_TableLayoutPanel28 = value;
 			}
 		}
-		private GroupBox _GroupBox8;
-
 		internal virtual GroupBox GroupBox8
 		{
 			get
@@ -820,8 +742,6 @@ namespace DorlaNix
 				_GroupBox8 = value;
 			}
 		}
-		private TableLayoutPanel _TableLayoutPanel30;
-
 		internal virtual TableLayoutPanel TableLayoutPanel30
 		{
 			get
@@ -835,8 +755,6 @@ namespace DorlaNix
 				_TableLayoutPanel30 = value;
 			}
 		}
-		private GroupBox _GroupBox9;
-
 		internal virtual GroupBox GroupBox9
 		{
 			get
@@ -850,8 +768,6 @@ namespace DorlaNix
 				_GroupBox9 = value;
 			}
 		}
-		private TableLayoutPanel _TableLayoutPanel31;
-
 		internal virtual TableLayoutPanel TableLayoutPanel31
 		{
 			get
@@ -865,8 +781,6 @@ namespace DorlaNix
 				_TableLayoutPanel31 = value;
 			}
 		}
-		private GroupBox _GroupBox13;
-
 		internal virtual GroupBox GroupBox13
 		{
 			get
@@ -880,8 +794,6 @@ namespace DorlaNix
 				_GroupBox13 = value;
 			}
 		}
-		private TableLayoutPanel _TableLayoutPanel34;
-
 		internal virtual TableLayoutPanel TableLayoutPanel34
 		{
 			get
@@ -895,8 +807,6 @@ namespace DorlaNix
 				_TableLayoutPanel34 = value;
 			}
 		}
-		private GroupBox _GroupBox12;
-
 		internal virtual GroupBox GroupBox12
 		{
 			get
@@ -910,8 +820,6 @@ namespace DorlaNix
 				_GroupBox12 = value;
 			}
 		}
-		private TableLayoutPanel _TableLayoutPanel33;
-
 		internal virtual TableLayoutPanel TableLayoutPanel33
 		{
 			get
@@ -925,8 +833,6 @@ namespace DorlaNix
 				_TableLayoutPanel33 = value;
 			}
 		}
-		private GroupBox _GroupBox11;
-
 		internal virtual GroupBox GroupBox11
 		{
 			get
@@ -940,8 +846,6 @@ namespace DorlaNix
 				_GroupBox11 = value;
 			}
 		}
-		private TableLayoutPanel _TableLayoutPanel32;
-
 		internal virtual TableLayoutPanel TableLayoutPanel32
 		{
 			get
@@ -955,8 +859,6 @@ namespace DorlaNix
 				_TableLayoutPanel32 = value;
 			}
 		}
-		private GroupBox _GroupBox10;
-
 		internal virtual GroupBox GroupBox10
 		{
 			get
@@ -970,8 +872,6 @@ namespace DorlaNix
 				_GroupBox10 = value;
 			}
 		}
-		private TableLayoutPanel _TableLayoutPanel1;
-
 		internal virtual TableLayoutPanel TableLayoutPanel1
 		{
 			get
@@ -985,8 +885,6 @@ namespace DorlaNix
 				_TableLayoutPanel1 = value;
 			}
 		}
-		private GroupBox _GroupBox15;
-
 		internal virtual GroupBox GroupBox15
 		{
 			get
@@ -1000,8 +898,6 @@ namespace DorlaNix
 				_GroupBox15 = value;
 			}
 		}
-		private GroupBox _GroupBox14;
-
 		internal virtual GroupBox GroupBox14
 		{
 			get
@@ -1015,8 +911,6 @@ namespace DorlaNix
 				_GroupBox14 = value;
 			}
 		}
-		private TableLayoutPanel _TableLayoutPanel35;
-
 		internal virtual TableLayoutPanel TableLayoutPanel35
 		{
 			get
@@ -1030,8 +924,6 @@ namespace DorlaNix
 				_TableLayoutPanel35 = value;
 			}
 		}
-		private GroupBox _GroupBox16;
-
 		internal virtual GroupBox GroupBox16
 		{
 			get
@@ -1045,8 +937,6 @@ namespace DorlaNix
 				_GroupBox16 = value;
 			}
 		}
-		private PictureBox _PictureBox7;
-
 		internal virtual PictureBox PictureBox7
 		{
 			get
@@ -1060,8 +950,6 @@ namespace DorlaNix
 				_PictureBox7 = value;
 			}
 		}
-		private GroupBox _GroupBox18;
-
 		internal virtual GroupBox GroupBox18
 		{
 			get
@@ -1075,8 +963,6 @@ namespace DorlaNix
 				_GroupBox18 = value;
 			}
 		}
-		private TableLayoutPanel _TableLayoutPanel24;
-
 		internal virtual TableLayoutPanel TableLayoutPanel24
 		{
 			get
@@ -1090,8 +976,6 @@ namespace DorlaNix
 				_TableLayoutPanel24 = value;
 			}
 		}
-		private GroupBox _GroupBox17;
-
 		internal virtual GroupBox GroupBox17
 		{
 			get
@@ -1105,8 +989,6 @@ namespace DorlaNix
 				_GroupBox17 = value;
 			}
 		}
-		private TableLayoutPanel _TableLayoutPanel2;
-
 		internal virtual TableLayoutPanel TableLayoutPanel2
 		{
 			get
@@ -1120,8 +1002,6 @@ namespace DorlaNix
 				_TableLayoutPanel2 = value;
 			}
 		}
-		private GroupBox _GroupBox19;
-
 		internal virtual GroupBox GroupBox19
 		{
 			get
@@ -1135,8 +1015,6 @@ namespace DorlaNix
 				_GroupBox19 = value;
 			}
 		}
-		private PictureBox _PictureBox11;
-
 		internal virtual PictureBox PictureBox11
 		{
 			get
@@ -1150,8 +1028,6 @@ namespace DorlaNix
 				_PictureBox11 = value;
 			}
 		}
-		private GroupBox _GroupBox21;
-
 		internal virtual GroupBox GroupBox21
 		{
 			get
