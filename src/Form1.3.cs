@@ -272,8 +272,8 @@ namespace DorlaNix
             TextBoxExtensions.SetWaterMark(TextBox4, unit_type.length);
             TextBoxExtensions.SetWaterMark(TextBox41, unit_type.length);
             TextBoxExtensions.SetWaterMark(TextBox42, unit_type.length);
-            TextBoxExtensions.SetWaterMark(TextBox43, unit_type.length);
-            TextBoxExtensions.SetWaterMark(TextBox44, unit_type.length);
+            TextBoxExtensions.SetWaterMark(TextBox43, unit_type.angle);
+            TextBoxExtensions.SetWaterMark(TextBox44, unit_type.angle);
             TextBoxExtensions.SetWaterMark(TextBox65, unit_type.temp);
             TextBoxExtensions.SetWaterMark(TextBox29, unit_type.length);
             TextBoxExtensions.SetWaterMark(TextBox30, unit_type.length);

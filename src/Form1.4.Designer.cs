@@ -899,13 +899,13 @@ namespace DorlaNix
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = new EventHandler(ConvertToMetricUnits);
-                EventHandler handler2 = new EventHandler(ConvertToMetricUnits);
+                // Converts only on the radio that becomes checked: the one being unchecked also
+                // raises CheckedChanged, and a click on the radio already checked raises none.
+                EventHandler handler = (sender, e) => { if (_RadioButton2.Checked) { ConvertToMetricUnits(sender, e); } };
                 EventHandler handler3 = new EventHandler((object sender, EventArgs e) => {metric_start_man_analytics(); });
                 if (_RadioButton2 != null)
                 {
                     _RadioButton2.CheckedChanged -= handler;
-                    _RadioButton2.Click -= handler2;
                     _RadioButton2.Click -= handler3;
                 }
 
@@ -913,7 +913,6 @@ namespace DorlaNix
                 if (_RadioButton2 != null)
                 {
                     _RadioButton2.CheckedChanged += handler;
-                    _RadioButton2.Click += handler2;
                     _RadioButton2.Click += handler3;
                 }
             }
@@ -929,13 +928,13 @@ namespace DorlaNix
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = new EventHandler(ConvertToImperialUnits);
-                EventHandler handler2 = new EventHandler(ConvertToImperialUnits);
+                // Converts only on the radio that becomes checked: the one being unchecked also
+                // raises CheckedChanged, and a click on the radio already checked raises none.
+                EventHandler handler = (sender, e) => { if (_RadioButton1.Checked) { ConvertToImperialUnits(sender, e); } };
                 EventHandler handler3 = new EventHandler((object sender, EventArgs e) => {imperial_start_analytics(); });
                 if (_RadioButton1 != null)
                 {
                     _RadioButton1.CheckedChanged -= handler;
-                    _RadioButton1.Click -= handler2;
                     _RadioButton1.Click -= handler3;
                 }
 
@@ -943,7 +942,6 @@ namespace DorlaNix
                 if (_RadioButton1 != null)
                 {
                     _RadioButton1.CheckedChanged += handler;
-                    _RadioButton1.Click += handler2;
                     _RadioButton1.Click += handler3;
                 }
             }

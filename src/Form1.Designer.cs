@@ -29,6 +29,7 @@ namespace DorlaNix
 			Load += new System.EventHandler(Form1_Load);
 			FormClosing += new FormClosingEventHandler(Form1_Close);
 			Load += new System.EventHandler(LoadArrows);
+			Shown += (sender, e) => get_commands();
             SolveCheck = 0;
             ReportCheck = 0;
             TabRef = 1;
@@ -39,6 +40,7 @@ namespace DorlaNix
             StatusLabel1 = new ToolStripStatusLabel();
 			license LngInstance = new license();
 			InitializeComponent();
+			rimage = new Rectangle(0, 0, TabControl1.Width, TabControl1.ItemSize.Height + 4);
 			System.Windows.Forms.Application.EnableVisualStyles();
 			Chart2.PostPaint += Chart2_PostPaint;
 			lic = 0;
