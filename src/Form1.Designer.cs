@@ -292,13 +292,15 @@ namespace DorlaNix
 			}
 			if (lug_dll.diameter > 0.0 & lug_dll.radius > 0.0 & lug_dll.thickness > 0.0)
 			{
-				TextBox5.Text = Conversions.ToString(System.Math.Round(lug_dll.lug_w, 4));
 				TextBox6.Text = Conversions.ToString(System.Math.Round(lug_dll.AoverD, 4));
 				TextBox8.Text = Conversions.ToString(System.Math.Round(lug_dll.DoverW, 4));
 				TextBox55.Text = Conversions.ToString(System.Math.Round(lug_dll.DoverW, 4));
 				TextBox7.Text = Conversions.ToString(System.Math.Round(lug_dll.EoverD, 4));
 				if (man_geo != 1)
 				{
+					TextBox5.Text = Conversions.ToString(System.Math.Round(lug_dll.lug_w, 4));
+					TextBox45.Text = Conversions.ToString(System.Math.Round(lug_dll.a_lug, 4));
+					TextBox46.Text = Conversions.ToString(System.Math.Round(lug_dll.e_lug, 4));
 					TextBox9.Text = Conversions.ToString(System.Math.Round(lug_dll.h0, 4));
 					TextBox10.Text = Conversions.ToString(System.Math.Round(lug_dll.h1, 4));
 					TextBox11.Text = Conversions.ToString(System.Math.Round(lug_dll.h2, 4));
@@ -308,8 +310,6 @@ namespace DorlaNix
 				TextBox14.Text = Conversions.ToString(System.Math.Round(lug_dll.havg, 4));
 				TextBox2.Text = Conversions.ToString(System.Math.Round(lug_dll.havgoverd, 4));
 				TextBox50.Text = Conversions.ToString(System.Math.Round(lug_dll.havgoverd, 4));
-				TextBox45.Text = Conversions.ToString(System.Math.Round(lug_dll.a_lug, 4));
-				TextBox46.Text = Conversions.ToString(System.Math.Round(lug_dll.e_lug, 4));
 				TextBox49.Text = Conversions.ToString(System.Math.Round(lug_dll.EoverD, 4));
 				TextBox22.Text = Conversions.ToString(System.Math.Round(lug_dll.DoverT, 4));
 			}
@@ -318,15 +318,19 @@ namespace DorlaNix
 			{
 				if (lug_dll.pax > 0.0)
 				{
-					TextBox20.Text = Conversions.ToString(System.Math.Round(lug_dll.Kbr, 3));
+					// User Defined K values are the user's own boxes: writing them back would fight the typing.
+					if (man_k != 1)
+					{
+						TextBox20.Text = Conversions.ToString(System.Math.Round(lug_dll.Kbr, 3));
+						TextBox18.Text = Conversions.ToString(System.Math.Round(lug_dll.Knu, 3));
+						TextBox19.Text = Conversions.ToString(System.Math.Round(lug_dll.Ktru, 3));
+					}
 					TextBox47.Text = Conversions.ToString(System.Math.Round(lug_dll.Fbru, 0));
 					TextBox48.Text = Conversions.ToString(System.Math.Round(lug_dll.Pbru, 0));
-					TextBox18.Text = Conversions.ToString(System.Math.Round(lug_dll.Knu, 3));
 					TextBox57.Text = Conversions.ToString(System.Math.Round(lug_dll.Fnu, 0));
 					TextBox56.Text = Conversions.ToString(System.Math.Round(lug_dll.Pnu, 0));
 					TextBox58.Text = Conversions.ToString(System.Math.Round(lug_dll.Fratio, 3));
 					TextBox59.Text = Conversions.ToString(System.Math.Round(lug_dll.Eratio, 3));
-					TextBox19.Text = Conversions.ToString(System.Math.Round(lug_dll.Ktru, 3));
 					TextBox52.Text = Conversions.ToString(System.Math.Round(lug_dll.Ftru, 0));
 					TextBox51.Text = Conversions.ToString(System.Math.Round(lug_dll.Ptru, 0));
 				}
