@@ -610,6 +610,7 @@ namespace DorlaNix
 			Put(this.TabPage6, this.GroupBox29, 8, 448, 420, 114, "Margin of Safety");
 			Rows(this.GroupBox29, 170, Cap(this.Label42, "M.S."), this.TextBox27, null, this.Label89, null, Put(null, this.Button23, 0, 0, 110, 26, "Save..."));
 			this.TextBox27.ReadOnly = true;
+			this.Label89.SetBounds(6, this.Label89.Top, 400, this.Label89.Height);
 			Put(this.TabPage6, this.Chart2, 436, 4, 740, 620).Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 			Put(this.TabPage6, this.TableLayoutPanel9, 436, 628, 500, 30).Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
 			Grid(null, this.TableLayoutPanel9, -1, Put(null, this.RadioButton15, 0, 0, 240, 24, "Allowable ratio"), Put(null, this.RadioButton16, 0, 0, 240, 24, "Design point"));

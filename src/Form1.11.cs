@@ -765,7 +765,8 @@ namespace DorlaNix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler handler = (sender, e) => tab6_enter_analytics();
+				// Entering the page redraws Chart2 from the latest results, once there are any.
+				EventHandler handler = (sender, e) => { tab6_enter_analytics(); if (lug_dll.Ptru > 0) { plot_allow_load_curve(); } };
 				if (_TabPage6 != null)
 				{
 					_TabPage6.Enter -= handler;
