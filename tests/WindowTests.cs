@@ -81,6 +81,16 @@ namespace DorlaNix.Tests
             Assert.Equal("1.25", f.TextBox20.Text);
             Assert.Equal(1.25, App.Get<Form1.lug_vals>(f, "lug_dll").Kbr);
             Assert.Equal("Units: US  |  K Method: User Defined  |  Geometry: User Defined", App.Get<ToolStripStatusLabel>(f, "StatusLabel1").Text);
+
+            // In SI the typed lengths are millimetres, like every other length.
+            f.RadioButton2.PerformClick();
+            foreach (var box in new[] { f.TextBox9, f.TextBox10, f.TextBox11, f.TextBox12, f.TextBox13 })
+            {
+                box.Text = "10.16";
+            }
+            f.TextBox5.Text = "63.5";
+            Assert.Equal("10.16", f.TextBox14.Text);
+            Assert.Equal("0.4", f.TextBox8.Text);
         }
 
         [Fact]
