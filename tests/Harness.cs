@@ -73,6 +73,16 @@ namespace DorlaNix.Tests
             target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
         }
 
+        /// <summary>Types text into a box key by key, as a user does.</summary>
+        internal static void Type(TextBox box, string text)
+        {
+            box.Clear();
+            foreach (char c in text)
+            {
+                box.AppendText(c.ToString());
+            }
+        }
+
         /// <summary>The example lug of the issues, typed into pages 0 and 1 in US units.</summary>
         internal static void TypeLug(Form1 f, string p = "5000", string angle = "30", string t = "0.5")
         {

@@ -73,8 +73,8 @@ namespace DorlaNix.Tests
             {
                 box.Text = "0.4";
             }
-            f.TextBox5.Text = "2.5";
-            f.TextBox20.Text = "1.25";
+            App.Type(f.TextBox5, "2.5");
+            App.Type(f.TextBox20, "1.25");
             Assert.Equal("2.5", f.TextBox5.Text);
             Assert.Equal("0.4", f.TextBox14.Text);
             Assert.Equal("0.4", f.TextBox8.Text);
