@@ -237,7 +237,7 @@ namespace DorlaNix
 			this.PictureBox14.Image = global::DorlaNix.My.Resources.Resources.blankgeo;
 			Bitmap bmp = new Bitmap(this.PictureBox14.Image);
 			Graphics g = System.Drawing.Graphics.FromImage(bmp);
-			int scale;
+			double scale;
 			int margin = 40;
 			int holeDia;
 			int lugRadius;
@@ -257,7 +257,7 @@ namespace DorlaNix
 			}
 			else
 			{
-				scale = Convert.ToInt32(Conversion.Int(150 / this.lug_dll.radius));
+				scale = 150 / this.lug_dll.radius;
 				holeDia = Convert.ToInt32(Conversion.Int(this.lug_dll.diameter * scale));
 				lugRadius = Convert.ToInt32(Conversion.Int(this.lug_dll.radius * scale));
 				eccAxial = Convert.ToInt32(Conversion.Int(this.lug_dll.ecc_a * scale));
@@ -296,9 +296,10 @@ namespace DorlaNix
 			int sideClearance = Convert.ToInt32(System.Math.Round(holeCenter.X - holeDia / 2d - System.Math.Max(sideEndA.X, sideEndB.X)));
 			if ((baseLength > 500 | sectionThick > 150 | sideClearance < 50))
 			{
-				while ((baseLength > 500 | sectionThick > 150 | sideClearance < 50))
+				while ((baseLength > 500 | sectionThick > 150 | sideClearance < 50) & lugRadius > 15)
 				{
-					scale -= 2;
+					// Each pass shrinks the drawing by 2 %, down to a lug radius of 15 px, so the scale stays above zero.
+					scale *= 0.98;
 					holeDia = Convert.ToInt32(Conversion.Int(this.lug_dll.diameter * scale));
 					lugRadius = Convert.ToInt32(Conversion.Int(this.lug_dll.radius * scale));
 					eccAxial = Convert.ToInt32(Conversion.Int(this.lug_dll.ecc_a * scale));

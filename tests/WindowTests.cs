@@ -106,11 +106,29 @@ namespace DorlaNix.Tests
             f.RadioButton1.PerformClick();
             Assert.Equal(65000, double.Parse(f.TextBox38.Text), 0);
             Assert.Equal("1", f.TextBox1.Text);
+
+            // The lug preview looks the same in SI: a radius over 150 mm, and one that must shrink to fit its side angles.
+            foreach (string[] lug in new[] { new[] { "6", "8", "2", "0" }, new[] { "2", "4", "0.8", "40" } })
+            {
+                f.RadioButton1.PerformClick();
+                f.TextBox1.Text = lug[0];
+                f.TextBox3.Text = lug[1];
+                f.TextBox4.Text = lug[2];
+                f.TextBox43.Text = lug[3];
+                f.TextBox44.Text = lug[3];
+                var us = new Bitmap(f.PictureBox14.Image);
+                f.RadioButton2.PerformClick();
+                var si = (Bitmap)f.PictureBox14.Image;
+                Assert.InRange(Enumerable.Range(0, us.Width * us.Height).Count(i => us.GetPixel(i % us.Width, i / us.Width) != si.GetPixel(i % us.Width, i / us.Width)), 0, 100);
+            }
         }
 
         [Fact]
         public void RatiosOutsideTheCurvesAndSideAnglesAreFlagged()
         {
+            // Side angles typed before the radius: the preview stops shrinking at its lower bound.
+            f.TextBox43.Text = "45";
+            f.TextBox44.Text = "45";
             App.TypeLug(f);
             f.TextBox3.Text = "3";
             Assert.NotEqual("", f.ErrorProvider1.GetError(f.TextBox49));
