@@ -302,27 +302,27 @@ namespace DorlaNix
 		// uncheck true if true
 		private void curve_input(object sender, EventArgs e)
 		{
-			if (RadioButton7.Checked)
+			if (RadioButton7.Checked & sender == RadioButton7)
 			{
 				RadioButton12.Checked = false;
 			}
-			if (RadioButton8.Checked)
+			if (RadioButton8.Checked & sender == RadioButton8)
 			{
 				RadioButton11.Checked = false;
 			}
-			if (RadioButton9.Checked)
+			if (RadioButton9.Checked & sender == RadioButton9)
 			{
 				RadioButton10.Checked = false;
 			}
-			if (RadioButton12.Checked)
+			if (RadioButton12.Checked & sender == RadioButton12)
 			{
 				RadioButton7.Checked = false;
 			}
-			if (RadioButton11.Checked)
+			if (RadioButton11.Checked & sender == RadioButton11)
 			{
 				RadioButton8.Checked = false;
 			}
-			if (RadioButton10.Checked)
+			if (RadioButton10.Checked & sender == RadioButton10)
 			{
 				RadioButton9.Checked = false;
 			}

@@ -121,9 +121,12 @@ namespace DorlaNix
                 switch (dialog.FilterIndex)
                 {
                     case 1:
-                        // The export copies a file that must already exist in the user's temp
-                        // folder, and it overwrites any file the user picked.
-                        File.Copy(tempPath + "temp_solve.csv", dialog.FileName, overwrite: true);
+                        // The export copies the solver's file from the user's temp folder, and it
+                        // overwrites any file the user picked. Before any solve there is none.
+                        if (File.Exists(tempPath + "temp_solve.csv"))
+                            File.Copy(tempPath + "temp_solve.csv", dialog.FileName, overwrite: true);
+                        else
+                            Interaction.MsgBox("There is no solver result to save yet. Run the solver first.", MsgBoxStyle.OkOnly, null);
                         FileSystem.FileClose(new int[0]);
                         break;
                 }

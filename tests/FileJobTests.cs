@@ -101,16 +101,29 @@ namespace DorlaNix.Tests
             App.TypeLug(f);
             f.RadioButton7.Checked = true;
             f.RadioButton11.Checked = true;
+            // Picking the bore diameter as the second dimension takes it from the first, and back.
+            f.RadioButton12.PerformClick();
+            Assert.True(f.RadioButton12.Checked && !f.RadioButton7.Checked);
+            f.RadioButton7.PerformClick();
+            f.RadioButton11.PerformClick();
             f.TextBox29.Text = "0.5";
             f.TextBox31.Text = "1";
             f.TextBox30.Text = "0.8";
             f.TextBox70.Text = "1.2";
             f.TextBox72.Text = "4";
             string csv = Path.Combine(Path.GetTempPath(), "temp_solve.csv");
-            using (new Closer())
+            string saved = Path.Combine(dir, "solve.csv");
+            File.Delete(csv);
+            using (var closer = new Closer(saved))
             {
+                // Saving before any solve says so and writes nothing.
+                App.Call(f, "save_lug_solution_csv", f, EventArgs.Empty);
+                Assert.Equal(2, closer.Closed.Count);
+                Assert.False(File.Exists(saved));
                 App.Call(f, "generate_rework", f, EventArgs.Empty);
+                App.Call(f, "save_lug_solution_csv", f, EventArgs.Empty);
             }
+            Assert.Equal(File.ReadAllText(csv), File.ReadAllText(saved));
             var rows = File.ReadAllLines(csv).Select(l => l.Split(',').Select(double.Parse).ToArray()).ToArray();
             Assert.Equal(5, rows.Length);
             Assert.Equal(new[] { 0.5, 0.8 }, rows[0].Take(2));

@@ -10,14 +10,14 @@ namespace DorlaNix.Tests
     /// <summary>
     /// Builds Form1 as the program does, behind the licence dialog, and reaches its private parts.
     /// A WinForms timer closes every other window (the purchase dialog, message boxes) that opens
-    /// while it runs, and counts them by type.
+    /// while it runs, and counts them by type. Given a path, it saves a save dialog there.
     /// </summary>
     internal sealed class Closer : IDisposable
     {
         private readonly Timer timer = new Timer { Interval = 100 };
         internal readonly List<string> Closed = new List<string>();
 
-        internal Closer()
+        internal Closer(string saveAs = null)
         {
             timer.Tick += (s, e) =>
             {
@@ -26,7 +26,17 @@ namespace DorlaNix.Tests
                     if (!(f is Form1) && f.Visible && f.Modal)
                     {
                         Closed.Add(f.GetType().Name);
-                        f.Close();
+                        Button save = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Save");
+                        if (saveAs != null && save != null)
+                        {
+                            // Mono's file dialog: its second plain ComboBox is the file name.
+                            f.Controls.Cast<Control>().Where(c => c.GetType() == typeof(ComboBox)).ElementAt(1).Text = saveAs;
+                            save.PerformClick();
+                        }
+                        else
+                        {
+                            f.Close();
+                        }
                     }
                 }
             };
