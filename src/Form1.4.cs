@@ -163,7 +163,7 @@ namespace DorlaNix
 
 		/// <summary>
 		/// Automatic k-factor mode: all factor boxes are locked and the NumericUpDown curve
-		/// selectors are enabled again. Their gray BackColor from manual mode is not restored here.
+		/// selectors are enabled again, with the white BackColor that manual mode grays.
 		/// </summary>
 		private void k_default_boxes(object sender, EventArgs e)
 		{
@@ -209,6 +209,9 @@ namespace DorlaNix
 			NumericUpDown1.Enabled = true;
 			NumericUpDown2.Enabled = true;
 			NumericUpDown3.Enabled = true;
+			NumericUpDown1.BackColor = System.Drawing.Color.White;
+			NumericUpDown2.BackColor = System.Drawing.Color.White;
+			NumericUpDown3.BackColor = System.Drawing.Color.White;
 
 			// Cleared before CalcLugGeo so the factors are recomputed instead of read from the
 			// boxes.

@@ -632,7 +632,7 @@ namespace DorlaNix
             // Empty text is skipped and any error already shown stays in place.
             if (Operators.CompareString(TextBox7.Text, "", false) != 0)
             {
-                if (Information.IsNumeric(TextBox7.Text) & Conversions.ToDouble(TextBox7.Text) >= 0.4d & Conversions.ToDouble(TextBox7.Text) <= 2.4d)
+                if (Information.IsNumeric(TextBox7.Text) && Conversions.ToDouble(TextBox7.Text) >= 0.4d & Conversions.ToDouble(TextBox7.Text) <= 2.4d)
                     ErrorProvider1.SetError(TextBox49, string.Empty);
                 else
                 {
@@ -651,7 +651,7 @@ namespace DorlaNix
             if (Operators.CompareString(TextBox8.Text, "", false) != 0)
             {
                 // The accepted D/W range is 0 to 1 inclusive. The message appears on TextBox55.
-                if (Information.IsNumeric(TextBox8.Text) & Conversions.ToDouble(TextBox8.Text) >= 0.0d & Conversions.ToDouble(TextBox8.Text) <= 1.0d)
+                if (Information.IsNumeric(TextBox8.Text) && Conversions.ToDouble(TextBox8.Text) >= 0.0d & Conversions.ToDouble(TextBox8.Text) <= 1.0d)
                     ErrorProvider1.SetError(TextBox55, string.Empty);
                 else
                 {
@@ -671,7 +671,7 @@ namespace DorlaNix
             {
                 // The accepted h avg/D range is 0 to 1.5 inclusive. The message appears on
                 // TextBox50.
-                if (Information.IsNumeric(TextBox2.Text) & Conversions.ToDouble(TextBox2.Text) >= 0.0d & Conversions.ToDouble(TextBox2.Text) <= 1.5d)
+                if (Information.IsNumeric(TextBox2.Text) && Conversions.ToDouble(TextBox2.Text) >= 0.0d & Conversions.ToDouble(TextBox2.Text) <= 1.5d)
                     ErrorProvider1.SetError(TextBox50, string.Empty);
                 else
                 {

@@ -261,7 +261,7 @@ namespace DorlaNix
 				alpha_ang = 0.0;
 				TextBox43.Text = Conversions.ToString(0);
 			}
-			else if (beta_ang < 0.0)
+			if (beta_ang < 0.0)
 			{
 				Interaction.MsgBox("DorlaNix will not allow for negative side angles in lug design.", MsgBoxStyle.OkOnly, null);
 				beta_ang = 0.0;
@@ -273,7 +273,7 @@ namespace DorlaNix
 				alpha_ang = 45.0;
 				TextBox43.Text = Conversions.ToString(45);
 			}
-			else if (beta_ang > 45.0)
+			if (beta_ang > 45.0)
 			{
 				Interaction.MsgBox("DorlaNix will not allow for side angles greater than 45 degrees.", MsgBoxStyle.OkOnly, null);
 				beta_ang = 45.0;
