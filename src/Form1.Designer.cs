@@ -97,6 +97,8 @@ namespace DorlaNix
 
 		private void Form1_Load(object sender, EventArgs e)
 		{
+			// Numbers are written with Conversions.ToString and read back with Conversion.Val, which takes only a '.' decimal point.
+			System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
             StatusStrip1.Items.Add(this.StatusLabel1);
             this.StatusLabel1.Text = "Units: US" + "  |  K Method: Auto" + "  |  Geometry: Auto";
 
@@ -316,7 +318,7 @@ namespace DorlaNix
 			
 			if (lug_dll.diameter > 0.0 & lug_dll.radius > 0.0 & lug_dll.thickness > 0.0 & lug_dll.Ftu > 0.0 & lug_dll.Fty > 0.0)
 			{
-				if (lug_dll.pax > 0.0)
+				if (lug_dll.pmag > 0.0)
 				{
 					// User Defined K values are the user's own boxes: writing them back would fight the typing.
 					if (man_k != 1)

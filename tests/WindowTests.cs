@@ -1,7 +1,9 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -61,6 +63,12 @@ namespace DorlaNix.Tests
             Assert.Equal("= 1.304*Fbry*RFty*D*t (Ftu>1.304*Fty)", f.Label32.Text);
             Assert.Equal(new[] { 1, 1, 1, 1, 1, 1 }, ((int[])App.Call(f, "SetTabIcons")).Take(6));
             Assert.Equal(1.0, f.KbrChart.ChartAreas[0].AxisX.StripLines[0].IntervalOffset);
+
+            // A purely transverse load keeps the allowables on the K pages up to date.
+            f.TextBox40.Text = "90";
+            f.TextBox4.Text = "0.25";
+            Assert.Equal("11147", f.TextBox51.Text);
+            Assert.Equal("12518", f.TextBox48.Text);
         }
 
         [Fact]
@@ -120,6 +128,23 @@ namespace DorlaNix.Tests
                 f.RadioButton2.PerformClick();
                 var si = (Bitmap)f.PictureBox14.Image;
                 Assert.InRange(Enumerable.Range(0, us.Width * us.Height).Count(i => us.GetPixel(i % us.Width, i / us.Width) != si.GetPixel(i % us.Width, i / us.Width)), 0, 100);
+            }
+
+            // Started on a machine with a decimal comma, the switch reads back what it wrote.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                using (Form1 g = App.Open())
+                {
+                    App.TypeLug(g);
+                    g.RadioButton2.PerformClick();
+                    Assert.Equal("2.902", g.TextBox27.Text);
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
             }
         }
 
