@@ -53,10 +53,10 @@ namespace DorlaNix
             fractions = (double[])ARCMATH.linspace(maxind, 0d, 1d);
             for (i = 0; i <= maxind; i++)
 			{
-				// The line starts at the origin and runs from axial ratio 0 to 1, with y = Pratio
-				// · x.
-				ratioLine[i, 0] = fractions[i];
-				ratioLine[i, 1] = Pratio * fractions[i];
+				// The line starts at the origin and runs a length of 0 to 1 at the slope Pratio, so
+				// a purely transverse load (Pratio infinite) runs up the transverse axis.
+				ratioLine[i, 0] = fractions[i] * Math.Cos(Math.Atan(Pratio));
+				ratioLine[i, 1] = fractions[i] * Math.Sin(Math.Atan(Pratio));
 			}
 
 			int ind = 0;

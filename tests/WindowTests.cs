@@ -64,11 +64,14 @@ namespace DorlaNix.Tests
             Assert.Equal(new[] { 1, 1, 1, 1, 1, 1 }, ((int[])App.Call(f, "SetTabIcons")).Take(6));
             Assert.Equal(1.0, f.KbrChart.ChartAreas[0].AxisX.StripLines[0].IntervalOffset);
 
-            // A purely transverse load keeps the allowables on the K pages up to date.
+            // A purely transverse load keeps the allowables on the K pages up to date, and its critical ratios on the margin chart.
             f.TextBox40.Text = "90";
             f.TextBox4.Text = "0.25";
             Assert.Equal("11147", f.TextBox51.Text);
             Assert.Equal("12518", f.TextBox48.Text);
+            f.RadioButton16.Checked = true;
+            App.Call(f, "plot_allow_load_curve");
+            Assert.Equal(new[] { 0, 0.999 }, new[] { App.Get<double>(f, "xallow"), App.Get<double>(f, "yallow") });
         }
 
         [Fact]
