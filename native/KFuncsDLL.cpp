@@ -4,7 +4,7 @@
 
 namespace KFuncs {
 
-// Field order and types match Form1.lug_vals (src/Form1.10.cs) exactly.
+// Field order and types match Form1.lug_vals (src/Form1.NativeTypes.cs) exactly.
 struct lug_data {
     double Ftu, Fty, Modulus, elong, rfbru, rftu, rfbry, rfty;
     double diameter, radius, thickness, ecc_a, ecc_t, alpha, beta, ff, lf;
