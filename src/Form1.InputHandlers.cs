@@ -199,12 +199,11 @@ namespace DorlaNix
         set; }
 
         /// <summary>
-        /// This wraps the native call so the library always receives its own units. Each argument
-        /// is converted from object with the VisualBasic conversions, which throw on text that is
-        /// not numeric. Dimensionless inputs (reduction factors, angles, FF, LF, the K tolerances
+        /// This wraps the native call so the library always receives its own units. The man_geo
+        /// and man_k flags are rounded to int with the VisualBasic conversion. Dimensionless inputs (reduction factors, angles, FF, LF, the K tolerances
         /// and elongation) are never scaled.
         /// </summary>
-        public lug_vals lug_data_w(object Ftu, object Fty, object Modulus, object elong, object RFbru, object RFtu, object RFbry, object RFty, object BoreDiameter, object LugRadius, object LugThickness, object ecc_a, object ecc_t, object alpha_ang, object beta_ang, object FF, object LF, object opt_force, object p_mag, object angle, object Paxial, object Ptrans, object KbrTol, object KtuTol, object KtruTol, object man_geo, object man_k, object man_h0, object man_h1, object man_h2, object man_h3, object man_h4, object man_a, object man_e, object man_w, object man_kbru, object man_knu, object man_ktru)
+        public lug_vals lug_data_w(double Ftu, double Fty, double Modulus, double elong, double RFbru, double RFtu, double RFbry, double RFty, double BoreDiameter, double LugRadius, double LugThickness, double ecc_a, double ecc_t, double alpha_ang, double beta_ang, double FF, double LF, int opt_force, double p_mag, double angle, double Paxial, double Ptrans, double KbrTol, double KtuTol, double KtruTol, double man_geo, double man_k, double man_h0, double man_h1, double man_h2, double man_h3, double man_h4, double man_a, double man_e, double man_w, double man_kbru, double man_knu, double man_ktru)
         {
             // On the metric path, stresses, lengths and loads are divided into library units, and
             // every dimensional field of the result is multiplied back. A field added to lug_vals
@@ -212,7 +211,7 @@ namespace DorlaNix
             if (metric == 1)
             {
                 // The man_* lengths (h0-h4, a, e, W) are scaled like the other lengths; the manual K values have no unit.
-                lug_dll = lug_data(Conversions.ToDouble(Operators.DivideObject(Ftu, metprscnv)), Conversions.ToDouble(Operators.DivideObject(Fty, metprscnv)), Conversions.ToDouble(Operators.DivideObject(Modulus, metprscnv)), Conversions.ToDouble(elong), Conversions.ToDouble(RFbru), Conversions.ToDouble(RFtu), Conversions.ToDouble(RFbry), Conversions.ToDouble(RFty), Conversions.ToDouble(Operators.DivideObject(BoreDiameter, metlncnv)), Conversions.ToDouble(Operators.DivideObject(LugRadius, metlncnv)), Conversions.ToDouble(Operators.DivideObject(LugThickness, metlncnv)), Conversions.ToDouble(Operators.DivideObject(ecc_a, metlncnv)), Conversions.ToDouble(Operators.DivideObject(ecc_t, metlncnv)), Conversions.ToDouble(alpha_ang), Conversions.ToDouble(beta_ang), Conversions.ToDouble(FF), Conversions.ToDouble(LF), Conversions.ToInteger(opt_force), Conversions.ToDouble(Operators.DivideObject(p_mag, metfcnv)), Conversions.ToDouble(angle), Conversions.ToDouble(Operators.DivideObject(Paxial, metfcnv)), Conversions.ToDouble(Operators.DivideObject(Ptrans, metfcnv)), Conversions.ToDouble(KbrTol), Conversions.ToDouble(KtuTol), Conversions.ToDouble(KtruTol), Conversions.ToInteger(man_geo), Conversions.ToInteger(man_k), Conversions.ToDouble(Operators.DivideObject(man_h0, metlncnv)), Conversions.ToDouble(Operators.DivideObject(man_h1, metlncnv)), Conversions.ToDouble(Operators.DivideObject(man_h2, metlncnv)), Conversions.ToDouble(Operators.DivideObject(man_h3, metlncnv)), Conversions.ToDouble(Operators.DivideObject(man_h4, metlncnv)), Conversions.ToDouble(Operators.DivideObject(man_a, metlncnv)), Conversions.ToDouble(Operators.DivideObject(man_e, metlncnv)), Conversions.ToDouble(Operators.DivideObject(man_w, metlncnv)), Conversions.ToDouble(man_kbru), Conversions.ToDouble(man_knu), Conversions.ToDouble(man_ktru));
+                lug_dll = lug_data(Ftu / metprscnv, Fty / metprscnv, Modulus / metprscnv, elong, RFbru, RFtu, RFbry, RFty, BoreDiameter / metlncnv, LugRadius / metlncnv, LugThickness / metlncnv, ecc_a / metlncnv, ecc_t / metlncnv, alpha_ang, beta_ang, FF, LF, opt_force, p_mag / metfcnv, angle, Paxial / metfcnv, Ptrans / metfcnv, KbrTol, KtuTol, KtruTol, Conversions.ToInteger(man_geo), Conversions.ToInteger(man_k), man_h0 / metlncnv, man_h1 / metlncnv, man_h2 / metlncnv, man_h3 / metlncnv, man_h4 / metlncnv, man_a / metlncnv, man_e / metlncnv, man_w / metlncnv, man_kbru, man_knu, man_ktru);
                 // Only the loads that match the selected load-entry mode are rounded to 3
                 // decimals. Index 0 corresponds to the magnitude/angle boxes being editable, and
                 // index 1 to the axial/transverse boxes.
@@ -252,9 +251,9 @@ namespace DorlaNix
                 lug_dll.Ftru = lug_dll.Ftru * metprscnv;
                 lug_dll.Ptru = lug_dll.Ptru * metfcnv;
                 lug_dll.Paxu = lug_dll.Paxu * metfcnv;
-                // opt_force is compared as an object with text comparison off. The value 0 selects
+                // The opt_force value 0 selects
                 // the axial/transverse pair and any other value selects the magnitude.
-                if (Operators.ConditionalCompareObjectEqual(opt_force, 0, false))
+                if (opt_force == 0)
                 {
                     lug_dll.pax = lug_dll.pax * metfcnv;
                     lug_dll.ptran = lug_dll.ptran * metfcnv;
@@ -268,7 +267,7 @@ namespace DorlaNix
             {
                 // On the imperial path, values go to the library as typed and the result is
                 // returned untouched.
-                lug_dll = lug_data(Conversions.ToDouble(Ftu), Conversions.ToDouble(Fty), Conversions.ToDouble(Modulus), Conversions.ToDouble(elong), Conversions.ToDouble(RFbru), Conversions.ToDouble(RFtu), Conversions.ToDouble(RFbry), Conversions.ToDouble(RFty), Conversions.ToDouble(BoreDiameter), Conversions.ToDouble(LugRadius), Conversions.ToDouble(LugThickness), Conversions.ToDouble(ecc_a), Conversions.ToDouble(ecc_t), Conversions.ToDouble(alpha_ang), Conversions.ToDouble(beta_ang), Conversions.ToDouble(FF), Conversions.ToDouble(LF), Conversions.ToInteger(opt_force), Conversions.ToDouble(p_mag), Conversions.ToDouble(angle), Conversions.ToDouble(Paxial), Conversions.ToDouble(Ptrans), Conversions.ToDouble(KbrTol), Conversions.ToDouble(KtuTol), Conversions.ToDouble(KtruTol), Conversions.ToInteger(man_geo), Conversions.ToInteger(man_k), Conversions.ToDouble(man_h0), Conversions.ToDouble(man_h1), Conversions.ToDouble(man_h2), Conversions.ToDouble(man_h3), Conversions.ToDouble(man_h4), Conversions.ToDouble(man_a), Conversions.ToDouble(man_e), Conversions.ToDouble(man_w), Conversions.ToDouble(man_kbru), Conversions.ToDouble(man_knu), Conversions.ToDouble(man_ktru));
+                lug_dll = lug_data(Ftu, Fty, Modulus, elong, RFbru, RFtu, RFbry, RFty, BoreDiameter, LugRadius, LugThickness, ecc_a, ecc_t, alpha_ang, beta_ang, FF, LF, opt_force, p_mag, angle, Paxial, Ptrans, KbrTol, KtuTol, KtruTol, Conversions.ToInteger(man_geo), Conversions.ToInteger(man_k), man_h0, man_h1, man_h2, man_h3, man_h4, man_a, man_e, man_w, man_kbru, man_knu, man_ktru);
             }
 
             return lug_dll;
@@ -479,13 +478,13 @@ namespace DorlaNix
             // numeric, regardless of which mode is now selected.
             if ((Versioned.IsNumeric(TextBox39.Text) & Versioned.IsNumeric(TextBox40.Text)) | Versioned.IsNumeric(TextBox16.Text) | Versioned.IsNumeric(TextBox17.Text))
             {
-                CalcLugGeo(RuntimeHelpers.GetObjectValue(sender), e);
+                CalcLugGeo(sender, e);
             }
         }
 
         private void ComboBox6_SelectedIndexChanged(object sender, EventArgs e)
         {
-            CalcLugGeo(RuntimeHelpers.GetObjectValue(sender), e);
+            CalcLugGeo(sender, e);
         }
 
         private void NumericUpDown1_ValueChanged(object sender, EventArgs e)
@@ -494,12 +493,12 @@ namespace DorlaNix
             // value. Swapping these two lines would compute with the previous tolerance. The same
             // holds for the other two tolerance handlers.
             KbrTol = Convert.ToDouble(NumericUpDown1.Value);
-            CalcLugGeo(RuntimeHelpers.GetObjectValue(sender), e);
+            CalcLugGeo(sender, e);
         }
 
         private void TextBox20_TextChanged(object sender, EventArgs e)
         {
-            CalcLugGeo(RuntimeHelpers.GetObjectValue(sender), e);
+            CalcLugGeo(sender, e);
         }
 
         private void TextBox18_TextChanged(object sender, EventArgs e)
@@ -517,7 +516,7 @@ namespace DorlaNix
 
         private void TextBox16_TextChanged(object sender, EventArgs e)
         {
-            CalcLugGeo(RuntimeHelpers.GetObjectValue(sender), e);
+            CalcLugGeo(sender, e);
         }
 
         private void TextBox22_TextChanged(object sender, EventArgs e)
@@ -545,19 +544,19 @@ namespace DorlaNix
 
         private void TextBox17_TextChanged(object sender, EventArgs e)
         {
-            CalcLugGeo(RuntimeHelpers.GetObjectValue(sender), e);
+            CalcLugGeo(sender, e);
         }
 
         private void NumericUpDown2_ValueChanged(object sender, EventArgs e)
         {
             KtuTol = Convert.ToDouble(NumericUpDown2.Value);
-            CalcLugGeo(RuntimeHelpers.GetObjectValue(sender), e);
+            CalcLugGeo(sender, e);
         }
 
         private void NumericUpDown3_ValueChanged(object sender, EventArgs e)
         {
             KtruTol = Convert.ToDouble(NumericUpDown3.Value);
-            CalcLugGeo(RuntimeHelpers.GetObjectValue(sender), e);
+            CalcLugGeo(sender, e);
 
         }
 

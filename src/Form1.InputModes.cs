@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 
 namespace DorlaNix
 {
@@ -42,7 +41,7 @@ namespace DorlaNix
 			// One name per series in Chart1, indexed in series order; a third series would index
 			// past this array and throw.
 			string[] chart_names = new string[]{"Lug Geometry Curve", "M.S."};
-			foreach (System.Windows.Forms.DataVisualization.Charting.Series chart in Chart1.Series.Cast<System.Windows.Forms.DataVisualization.Charting.Series>())
+			foreach (System.Windows.Forms.DataVisualization.Charting.Series chart in Chart1.Series)
 			{
 				chart.Points.Clear();
 				chart.Name = chart_names[i];

@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Reflection;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 
@@ -124,28 +123,28 @@ namespace DorlaNix
 			meth_list.h3 = "";
 			meth_list.h4 = "";
 
-			TextBoxExtensions.SetWaterMark(TextBox15, (string)unit_type.pressure);
-			TextBoxExtensions.SetWaterMark(TextBox38, (string)unit_type.pressure);
-			TextBoxExtensions.SetWaterMark(TextBox54, (string)unit_type.pressure);
-			TextBoxExtensions.SetWaterMark(TextBox39, (string)unit_type.force);
-			TextBoxExtensions.SetWaterMark(TextBox40, (string)unit_type.angle);
-			TextBoxExtensions.SetWaterMark(TextBox16, (string)unit_type.force);
-			TextBoxExtensions.SetWaterMark(TextBox17, (string)unit_type.force);
-			TextBoxExtensions.SetWaterMark(TextBox1, (string)unit_type.length);
-			TextBoxExtensions.SetWaterMark(TextBox3, (string)unit_type.length);
-			TextBoxExtensions.SetWaterMark(TextBox4, (string)unit_type.length);
-			TextBoxExtensions.SetWaterMark(TextBox41, (string)unit_type.length);
-			TextBoxExtensions.SetWaterMark(TextBox42, (string)unit_type.length);
-			TextBoxExtensions.SetWaterMark(TextBox43, (string)unit_type.angle);
-			TextBoxExtensions.SetWaterMark(TextBox44, (string)unit_type.angle);
-			TextBoxExtensions.SetWaterMark(TextBox65, (string)unit_type.temp);
-			TextBoxExtensions.SetWaterMark(TextBox29, (string)unit_type.length);
-			TextBoxExtensions.SetWaterMark(TextBox30, (string)unit_type.length);
-			TextBoxExtensions.SetWaterMark(TextBox31, (string)unit_type.length);
-			TextBoxExtensions.SetWaterMark(TextBox70, (string)unit_type.length);
-			TextBoxExtensions.SetWaterMark(TextBox71, (string)unit_type.length);
-			geometry_default_boxes(RuntimeHelpers.GetObjectValue(sender), e);
-			k_default_boxes(RuntimeHelpers.GetObjectValue(sender), e);
+			TextBoxExtensions.SetWaterMark(TextBox15, unit_type.pressure);
+			TextBoxExtensions.SetWaterMark(TextBox38, unit_type.pressure);
+			TextBoxExtensions.SetWaterMark(TextBox54, unit_type.pressure);
+			TextBoxExtensions.SetWaterMark(TextBox39, unit_type.force);
+			TextBoxExtensions.SetWaterMark(TextBox40, unit_type.angle);
+			TextBoxExtensions.SetWaterMark(TextBox16, unit_type.force);
+			TextBoxExtensions.SetWaterMark(TextBox17, unit_type.force);
+			TextBoxExtensions.SetWaterMark(TextBox1, unit_type.length);
+			TextBoxExtensions.SetWaterMark(TextBox3, unit_type.length);
+			TextBoxExtensions.SetWaterMark(TextBox4, unit_type.length);
+			TextBoxExtensions.SetWaterMark(TextBox41, unit_type.length);
+			TextBoxExtensions.SetWaterMark(TextBox42, unit_type.length);
+			TextBoxExtensions.SetWaterMark(TextBox43, unit_type.angle);
+			TextBoxExtensions.SetWaterMark(TextBox44, unit_type.angle);
+			TextBoxExtensions.SetWaterMark(TextBox65, unit_type.temp);
+			TextBoxExtensions.SetWaterMark(TextBox29, unit_type.length);
+			TextBoxExtensions.SetWaterMark(TextBox30, unit_type.length);
+			TextBoxExtensions.SetWaterMark(TextBox31, unit_type.length);
+			TextBoxExtensions.SetWaterMark(TextBox70, unit_type.length);
+			TextBoxExtensions.SetWaterMark(TextBox71, unit_type.length);
+			geometry_default_boxes(sender, e);
+			k_default_boxes(sender, e);
 			TextBox21.ReadOnly = true;
 			TextBox23.ReadOnly = true;
 			TextBox24.ReadOnly = true;
@@ -340,7 +339,7 @@ namespace DorlaNix
 				TextBox25.Text = Conversions.ToString(System.Math.Round(lug_dll.Raxu, 3));
 				TextBox26.Text = Conversions.ToString(System.Math.Round(lug_dll.Rtru, 3));
 				TextBox27.Text = Conversions.ToString(System.Math.Round(lug_dll.MS, 3));
-				GetMethodsForReport(RuntimeHelpers.GetObjectValue(sender), e);
+				GetMethodsForReport(sender, e);
 			}
 			if (lug_dll.Pbru > 0.0)
 			{

@@ -3,7 +3,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Diagnostics;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 namespace DorlaNix
 {
@@ -21,7 +20,7 @@ namespace DorlaNix
 			// The loop below reads indices 0 to maxind, so linspace must return at least maxind +
 			// 1 values here. The end angle is a quarter turn (pi/2), so only the first quadrant of
 			// the unit circle is built.
-			angles = (double[])ARCMATH.linspace(maxind, 1.570796327d, 0d);
+			angles = ARCMATH.linspace(maxind, 1.570796327d, 0d);
 			double Pratio;
 			// Build the unit interaction curve
 			for (i = 0; i <= maxind; i++)
@@ -50,7 +49,7 @@ namespace DorlaNix
 				Pratio = lug_dll.Paxu / lug_dll.Ptru;
 			}
             // Control the curve for the combination of Ptrans and Paxial
-            fractions = (double[])ARCMATH.linspace(maxind, 0d, 1d);
+            fractions = ARCMATH.linspace(maxind, 0d, 1d);
             for (i = 0; i <= maxind; i++)
 			{
 				// The line starts at the origin and runs a length of 0 to 1 at the slope Pratio, so
@@ -197,12 +196,12 @@ namespace DorlaNix
                 txt1.Y = ch.GetPositionFromAxis("MSChart", System.Windows.Forms.DataVisualization.Charting.AxisName.Y, Py) - 5.5d;
                 txt1.Text = "Design";
                 txt1.Font = labelFont;
-                Chart2.Annotations.Add((System.Windows.Forms.DataVisualization.Charting.Annotation)txt1);
+                Chart2.Annotations.Add(txt1);
                 txt2.X = ch.GetPositionFromAxis("MSChart", System.Windows.Forms.DataVisualization.Charting.AxisName.X, Cx) - 0;
                 txt2.Y = ch.GetPositionFromAxis("MSChart", System.Windows.Forms.DataVisualization.Charting.AxisName.Y, Cy) - 5.5d;
                 txt2.Text = "Critical";
                 txt2.Font = labelFont;
-                Chart2.Annotations.Add((System.Windows.Forms.DataVisualization.Charting.Annotation)txt2);
+                Chart2.Annotations.Add(txt2);
                 // i takes only the values 1 and 16, so each point gets two concentric circles, 1
                 // px and 16 px across, centred by subtracting half the size.
                 for (i = 1; i <= 30; i += 15)
@@ -215,7 +214,7 @@ namespace DorlaNix
                 txt3.Y = 95.25d;
                 txt3.Text = "Critical Stress Ratios ( axial , transverse ) = " + Conversions.ToString(xallow) + ", " + Conversions.ToString(yallow);
                 txt3.Font = labelFont;
-                Chart2.Annotations.Add((System.Windows.Forms.DataVisualization.Charting.Annotation)txt3);
+                Chart2.Annotations.Add(txt3);
 			}
 
 		}
@@ -365,7 +364,7 @@ namespace DorlaNix
         private void Button10_Click(object sender, EventArgs e)
 		{
             // The open-file handler is reused so this button and the menu item behave the same.
-            OpenDorlaNixFileToolStripMenuItem_Click(RuntimeHelpers.GetObjectValue(sender), e);
+            OpenDorlaNixFileToolStripMenuItem_Click(sender, e);
 		}
 
         /// <summary>
@@ -568,7 +567,7 @@ namespace DorlaNix
             if (B2 > 0d & Information.IsNumeric(B2) & (T1 > 0.0d & Information.IsNumeric(T1)) & (S3 > 0.0d & Information.IsNumeric(S3)) & (S4 >= 0.0d & Information.IsNumeric(S4)) & (S5 > 0.0d & Information.IsNumeric(S5)) == true)
                 SolveCheck = 1;
             // The geometry calculation runs every time, whether the inputs passed or not.
-            CalcLugGeo(RuntimeHelpers.GetObjectValue(sender), e);
+            CalcLugGeo(sender, e);
         }
 
         /// <summary>

@@ -3,7 +3,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.IO;
 using System.Management;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 
@@ -376,7 +375,7 @@ namespace DorlaNix
             metric = 0;
             // Geometry is recomputed from the converted entries so that derived values and their
             // display match the new units.
-            CalcLugGeo(RuntimeHelpers.GetObjectValue(sender), e);
+            CalcLugGeo(sender, e);
         }
         /// <summary>
         /// Mirror of ConvertToImperialUnits. It switches the labels to mm, N, MPa and °C,
@@ -498,7 +497,7 @@ namespace DorlaNix
             }
             // The flag is set after conversion and before recalculation, as in the imperial path.
             metric = 1;
-            CalcLugGeo(RuntimeHelpers.GetObjectValue(sender), e);
+            CalcLugGeo(sender, e);
         }
     }
 }

@@ -149,7 +149,7 @@ namespace DorlaNix
             double[] array5 = new double[num + 1];
             // The loops index 0 through num, so linspace must return at least num + 1 = 100 values
             // spanning 0 to 1.
-            x2 = (double[])arcmath.linspace(num, 0.0, 1.0);
+            x2 = arcmath.linspace(num, 0.0, 1.0);
             int num2 = num;
             for (int i = 0; i <= num2; i++)
             {
@@ -284,7 +284,7 @@ namespace DorlaNix
             double[] array3 = new double[num + 1];
             // The curves stop at 1.48 while the axis runs to 1.6 and the marker is allowed up to
             // 1.5, so a point between 1.48 and 1.5 sits past the drawn curves.
-            x2 = (double[])arcmath.linspace(num, 0.0, 1.48);
+            x2 = arcmath.linspace(num, 0.0, 1.48);
             int num2 = num;
             for (int i = 0; i <= num2; i++)
             {
@@ -383,7 +383,7 @@ namespace DorlaNix
             double[] array2 = new double[num + 1];
             // The curve spans 0.5 to 2.395, inside the 0.4 to 2.4 axis. The marker check below
             // uses 0.5 to 2.4 rather than the axis minimum.
-            x2 = (double[])arcmath.linspace(num, 0.5, 2.395);
+            x2 = arcmath.linspace(num, 0.5, 2.395);
             int num2 = num;
             for (int i = 0; i <= num2; i++)
             {
