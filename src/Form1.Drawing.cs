@@ -265,8 +265,7 @@ namespace DorlaNix
 				lugThick = Convert.ToInt32(Conversion.Int(this.lug_dll.thickness * scale));
 			}
 
-			int alphaSpan = 0 + alphaDeg;
-			int arcSpan = 180 - betaDeg - alphaSpan;
+			int arcSpan = 180 - betaDeg - alphaDeg;
 			int centerX;
 			if ((alphaDeg > 30 | betaDeg > 30))
 			{
@@ -292,11 +291,10 @@ namespace DorlaNix
 			Point sideEndB = new Point(Convert.ToInt32(System.Math.Round(arcPoints[arcPoints.Count - 1].X - (centerX - margin) * System.Math.Cos(alphaDeg * System.Math.PI / 180d))), Convert.ToInt32(System.Math.Round(arcPoints[arcPoints.Count - 1].Y - (centerX - margin) * System.Math.Sin(alphaDeg * System.Math.PI / 180d))));
 			int breakOffset = Convert.ToInt32(System.Math.Round(System.Math.Sqrt(System.Math.Pow(System.Math.Abs(sideEndA.X - sideEndB.X), 2) + System.Math.Pow(System.Math.Abs(sideEndA.Y - sideEndB.Y), 2)) / 25d));
 			int baseLength = breakOffset * 25;
-			int sectionThick = lugThick;
 			int sideClearance = Convert.ToInt32(System.Math.Round(holeCenter.X - holeDia / 2d - System.Math.Max(sideEndA.X, sideEndB.X)));
-			if ((baseLength > 500 | sectionThick > 150 | sideClearance < 50))
+			if ((baseLength > 500 | lugThick > 150 | sideClearance < 50))
 			{
-				while ((baseLength > 500 | sectionThick > 150 | sideClearance < 50) & lugRadius > 15)
+				while ((baseLength > 500 | lugThick > 150 | sideClearance < 50) & lugRadius > 15)
 				{
 					// Each pass shrinks the drawing by 2 %, down to a lug radius of 15 px, so the scale stays above zero.
 					scale *= 0.98;
@@ -325,7 +323,6 @@ namespace DorlaNix
 					sideEndB.Y = Convert.ToInt32(System.Math.Round(arcPoints[arcPoints.Count - 1].Y - (centerX - margin) * System.Math.Sin(alphaDeg * System.Math.PI / 180d)));
 					breakOffset = Convert.ToInt32(System.Math.Round(System.Math.Sqrt(System.Math.Pow(System.Math.Abs(sideEndA.X - sideEndB.X), 2) + System.Math.Pow(System.Math.Abs(sideEndA.Y - sideEndB.Y), 2)) / 25d));
 					baseLength = breakOffset * 25;
-					sectionThick = lugThick;
 					sideClearance = Convert.ToInt32(System.Math.Round(holeCenter.X - holeDia / 2d - System.Math.Max(sideEndA.X, sideEndB.X)));
 				}
 			}

@@ -15,11 +15,9 @@ namespace DorlaNix
 		{
 			get
 			{
-				CreateParams result;
 				CreateParams createParams = base.CreateParams;
 				createParams.ExStyle |= 33554432;
-				result = createParams;
-				return result;
+				return createParams;
 			}
 		}
 

@@ -59,13 +59,11 @@ namespace DorlaNix
 			}
 
 			int ind = 0;
-			var allowLine = default(double[,]);
-			uint limit = (uint)maxind;
 			// The distance from the origin grows along the line, so the last index still inside
 			// the unit circle marks where the line crosses the curve. If fractions[0] is 0, that
 			// point sits at the origin, so ind is always a valid index. For Pratio = 1 the
 			// distance is x·√2, so the crossing is near x = y = 0.7071.
-			for (i = 0; i <= limit; i++)
+			for (i = 0; i <= maxind; i++)
 			{
 				if (Math.Sqrt(Math.Pow(ratioLine[i, 0], 2d) + Math.Pow(ratioLine[i, 1], 2d)) < 1d)
 				{
@@ -79,8 +77,8 @@ namespace DorlaNix
 			yallow = Math.Round(ratioLine[ind, 1], 4);
 			// Only the points up to the crossing are copied, so the red line stops at the
 			// allowable curve.
-			allowLine = new double[ind + 1, 2];
-			for (int i1 = 0, loopTo1 = ind; i1 <= loopTo1; i1++)
+			var allowLine = new double[ind + 1, 2];
+			for (int i1 = 0; i1 <= ind; i1++)
 			{
 				allowLine[i1, 0] = ratioLine[i1, 0];
 				allowLine[i1, 1] = ratioLine[i1, 1];
@@ -112,9 +110,9 @@ namespace DorlaNix
             Chart2.ChartAreas[0].Position.Width = 80.0f;
             Chart2.ChartAreas[0].Position.X = 5.0f;
             Chart2.ChartAreas[0].Position.Y = 10.0f;
-			for (int i2 = 0, loopTo2 = maxind; i2 <= loopTo2; i2++)
+			for (int i2 = 0; i2 <= maxind; i2++)
 				S1.Points.AddXY(unitCircle[i2, 0], unitCircle[i2, 1]);
-			for (int i3 = 0, loopTo3 = ind; i3 <= loopTo3; i3++)
+			for (int i3 = 0; i3 <= ind; i3++)
 				S2.Points.AddXY(allowLine[i3, 0], allowLine[i3, 1]);
 			Chart2.Series.Add(S1);
             // Series was cleared above, so index 0 is S1 and index 1 is S2, in the order they were
@@ -773,8 +771,7 @@ namespace DorlaNix
                         catch (Exception ex)
                         {
                             ProjectData.SetProjectError(ex);
-                            Exception ex2 = ex;
-                            MessageBox.Show("Cannot read file. Error: " + ex2.Message);
+                            MessageBox.Show("Cannot read file. Error: " + ex.Message);
                             ProjectData.ClearProjectError();
                         }
                 }
@@ -782,8 +779,7 @@ namespace DorlaNix
             catch (Exception ex3)
             {
                 ProjectData.SetProjectError(ex3);
-                Exception ex4 = ex3;
-                MessageBox.Show("Cannot read file. Error: " + ex4.Message);
+                MessageBox.Show("Cannot read file. Error: " + ex3.Message);
                 ProjectData.ClearProjectError();
             }
         }

@@ -32,10 +32,9 @@ namespace DorlaNix
             series_geometry.ChartType = SeriesChartType.Line;
             series_ms.ChartType = SeriesChartType.Line;
             Chart1.ChartAreas[0].AxisX.LabelStyle.Format = "{0.000}";
-            int num2 = num;
             // The loop bound is inclusive, so num = 20 plots 21 points, rows 0 through 20 of
             // distPar.
-            for (int i = 0; i <= num2; i++)
+            for (int i = 0; i <= num; i++)
             {
                 series_geometry.Points.AddXY(distPar[i, 0], distPar[i, 1]);
                 series_ms.Points.AddXY(distPar[i, 0], distPar[i, 2]);
@@ -150,8 +149,7 @@ namespace DorlaNix
             // The loops index 0 through num, so linspace must return at least num + 1 = 100 values
             // spanning 0 to 1.
             x2 = arcmath.linspace(num, 0.0, 1.0);
-            int num2 = num;
-            for (int i = 0; i <= num2; i++)
+            for (int i = 0; i <= num; i++)
             {
                 // Only the yield strength argument differs between the four calls. The reference
                 // curves pass Ftu * 1.0, Ftu * 0.8 and Ftu * 0.6 so their ratios match the series
@@ -218,8 +216,7 @@ namespace DorlaNix
                 KnuChart.ChartAreas[0].AxisY.StripLines.Add(stripLine2);
             }
 
-            int num3 = num;
-            for (int j = 0; j <= num3; j++)
+            for (int j = 0; j <= num; j++)
             {
                 series.Points.AddXY(x2[j], array2[j]);
                 series2.Points.AddXY(x2[j], array3[j]);
@@ -285,8 +282,7 @@ namespace DorlaNix
             // The curves stop at 1.48 while the axis runs to 1.6 and the marker is allowed up to
             // 1.5, so a point between 1.48 and 1.5 sits past the drawn curves.
             x2 = arcmath.linspace(num, 0.0, 1.48);
-            int num2 = num;
-            for (int i = 0; i <= num2; i++)
+            for (int i = 0; i <= num; i++)
             {
                 array2[i] = Ktran(1.0, x2[i], 1.0, 1.0, 0.0, 1.0, 1.0, 1.0, 1.0, 1.0, 1, 0, 1.0);
                 array3[i] = Ktran(1.0, x2[i], 2.0, 1.0, 0.0, 1.0, 1.0, 1.0, 1.0, 1.0, 1, 0, 1.0);
@@ -331,8 +327,7 @@ namespace DorlaNix
                 KtruChart.ChartAreas[0].AxisY.StripLines.Add(stripLine2);
             }
 
-            int num3 = num;
-            for (int j = 0; j <= num3; j++)
+            for (int j = 0; j <= num; j++)
             {
                 series.Points.AddXY(x2[j], array2[j]);
                 series2.Points.AddXY(x2[j], array3[j]);
@@ -384,8 +379,7 @@ namespace DorlaNix
             // The curve spans 0.5 to 2.395, inside the 0.4 to 2.4 axis. The marker check below
             // uses 0.5 to 2.4 rather than the axis minimum.
             x2 = arcmath.linspace(num, 0.5, 2.395);
-            int num2 = num;
-            for (int i = 0; i <= num2; i++)
+            for (int i = 0; i <= num; i++)
             {
                 array2[i] = Kbearing(x2[i], 1.0, 1.0, 0.0, 1.0, 1.0, 1.0, 1.0, 1.0, 1, 0, 1.0);
             }
@@ -426,8 +420,7 @@ namespace DorlaNix
                 KbrChart.ChartAreas[0].AxisY.StripLines.Add(stripLine2);
             }
 
-            int num3 = num;
-            for (int j = 0; j <= num3; j++)
+            for (int j = 0; j <= num; j++)
             {
                 series.Points.AddXY(x2[j], array2[j]);
             }
