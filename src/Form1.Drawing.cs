@@ -70,7 +70,7 @@ namespace DorlaNix
 		{
 		}
 
-		private void metric_start_man_analytics()
+		private void metric_start_analytics()
 		{
 		}
 
@@ -78,7 +78,7 @@ namespace DorlaNix
 		{
 		}
 
-		private void man_geo_man_analytics()
+		private void man_geo_start_analytics()
 		{
 		}
 

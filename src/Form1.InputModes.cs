@@ -55,7 +55,7 @@ namespace DorlaNix
 			PlotKnuCurve(-1, -1, 1, 1, 1, 1);
 		}
 
-		private void ClearLugForm(object sender, EventArgs e)
+		private void ClearReport(object sender, EventArgs e)
 		{
 			RichTextBox1.Clear();
 

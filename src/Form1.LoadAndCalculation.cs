@@ -37,7 +37,7 @@ namespace DorlaNix
             StatusLabel1 = new ToolStripStatusLabel();
 			license LngInstance = new license();
 			InitializeComponent();
-			rimage = new Rectangle(0, 0, TabControl1.Width, TabControl1.ItemSize.Height + 4);
+			tabHeaderRect = new Rectangle(0, 0, TabControl1.Width, TabControl1.ItemSize.Height + 4);
 			System.Windows.Forms.Application.EnableVisualStyles();
 			Chart2.PostPaint += Chart2_PostPaint;
 			lic = 0;
@@ -375,7 +375,7 @@ namespace DorlaNix
 			}
 			if (TabRef == 1)
 			{
-				TabControl1.Invalidate(rimage);
+				TabControl1.Invalidate(tabHeaderRect);
 			}
             this.StatusLabel1.Text = Build_Status_Text();
 		}

@@ -540,29 +540,29 @@ namespace DorlaNix
         }
 
         /// <summary>
-        /// Check Solver inputs for maximumized MS in the Material Library.
+        /// Checks the solver page inputs for the maximised M.S.
         /// </summary>
-        private void CheckSolvInuput(object sender, EventArgs e)
+        private void CheckSolverInput(object sender, EventArgs e)
         {
             // Variable Declerations:
             SolveCheck = 0;
-            double B2, T1, T2, T3, S3, S4, S5;
-            B2 = Conversion.Val(TextBox29.Text);
-            T1 = Conversion.Val(TextBox31.Text);
-            T2 = Conversion.Val(TextBox30.Text);
-            T3 = Conversion.Val(TextBox70.Text);
-            S3 = Conversion.Val(TextBox71.Text);
-            S4 = Conversion.Val(TextBox36.Text);
-            S5 = Conversion.Val(TextBox72.Text);
+            double x_from, x_to, y_from, y_to, y_start, target_ms, points;
+            x_from = Conversion.Val(TextBox29.Text);
+            x_to = Conversion.Val(TextBox31.Text);
+            y_from = Conversion.Val(TextBox30.Text);
+            y_to = Conversion.Val(TextBox70.Text);
+            y_start = Conversion.Val(TextBox71.Text);
+            target_ms = Conversion.Val(TextBox36.Text);
+            points = Conversion.Val(TextBox72.Text);
             // Control cases where solution geometry is:
             // 1) only lug thickness is changed
             // 2) both of the lug thickness and lug radius is changed
 
             // 1)
-            if (B2 > 0d & Information.IsNumeric(B2) & (T1 > 0.0d & Information.IsNumeric(T1)) & (T2 > 0.0d & Information.IsNumeric(T2)) & (T3 > 0.0d & Information.IsNumeric(T3)) & (S5 > 0.0d & Information.IsNumeric(S5)))
+            if (x_from > 0d & x_to > 0.0d & y_from > 0.0d & y_to > 0.0d & points > 0.0d)
                 SolveCheck = 1;
             // 2)
-            if (B2 > 0d & Information.IsNumeric(B2) & (T1 > 0.0d & Information.IsNumeric(T1)) & (S3 > 0.0d & Information.IsNumeric(S3)) & (S4 >= 0.0d & Information.IsNumeric(S4)) & (S5 > 0.0d & Information.IsNumeric(S5)) == true)
+            if (x_from > 0d & x_to > 0.0d & y_start > 0.0d & target_ms >= 0.0d & points > 0.0d)
                 SolveCheck = 1;
             // The geometry calculation runs every time, whether the inputs passed or not.
             CalcLugGeo(sender, e);
@@ -571,7 +571,7 @@ namespace DorlaNix
         /// <summary>
         /// Check Reporting Page inputs for completness
         /// </summary>
-        private void CheckReportInuput(object sender, EventArgs e)
+        private void CheckReportInput(object sender, EventArgs e)
         {
             ReportCheck = 0;
             if (!string.IsNullOrEmpty(TextBox35.Text) && !string.IsNullOrEmpty(TextBox37.Text) && !string.IsNullOrEmpty(TextBox61.Text) && !string.IsNullOrEmpty(TextBox62.Text) && !string.IsNullOrEmpty(TextBox63.Text) && !string.IsNullOrEmpty(TextBox64.Text))

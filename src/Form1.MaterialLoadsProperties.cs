@@ -902,7 +902,7 @@ namespace DorlaNix
                 // Converts only on the radio that becomes checked: the one being unchecked also
                 // raises CheckedChanged, and a click on the radio already checked raises none.
                 EventHandler handler = (sender, e) => { if (_RadioButton2.Checked) { ConvertToMetricUnits(sender, e); } };
-                EventHandler handler3 = new EventHandler((object sender, EventArgs e) => {metric_start_man_analytics(); });
+                EventHandler handler3 = new EventHandler((object sender, EventArgs e) => {metric_start_analytics(); });
                 if (_RadioButton2 != null)
                 {
                     _RadioButton2.CheckedChanged -= handler;

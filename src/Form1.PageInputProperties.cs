@@ -584,7 +584,7 @@ namespace DorlaNix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler handler = CheckSolvInuput;
+				EventHandler handler = CheckSolverInput;
 				if (_TextBox29 != null)
 				{
 					_TextBox29.TextChanged -= handler;
@@ -603,7 +603,7 @@ namespace DorlaNix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler handler = CheckSolvInuput;
+				EventHandler handler = CheckSolverInput;
 				if (_TextBox30 != null)
 				{
 					_TextBox30.TextChanged -= handler;
@@ -622,7 +622,7 @@ namespace DorlaNix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler handler = CheckSolvInuput;
+				EventHandler handler = CheckSolverInput;
 				if (_TextBox31 != null)
 				{
 					_TextBox31.TextChanged -= handler;
@@ -936,7 +936,7 @@ namespace DorlaNix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler handler = CheckSolvInuput;
+				EventHandler handler = CheckSolverInput;
 				if (_TextBox36 != null)
 				{
 					_TextBox36.TextChanged -= handler;
@@ -1669,7 +1669,7 @@ namespace DorlaNix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler handler = CheckSolvInuput;
+				EventHandler handler = CheckSolverInput;
 				if (_TextBox70 != null)
 				{
 					_TextBox70.TextChanged -= handler;
@@ -1723,7 +1723,7 @@ namespace DorlaNix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler handler = CheckSolvInuput;
+				EventHandler handler = CheckSolverInput;
 				if (_TextBox71 != null)
 				{
 					_TextBox71.TextChanged -= handler;
@@ -1749,7 +1749,7 @@ namespace DorlaNix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler handler1 = CheckSolvInuput;
+				EventHandler handler1 = CheckSolverInput;
 				EventHandler handler2 = (sender, e) => change_line_density_analytics();
 				if (_TextBox72 != null)
 				{

@@ -16,7 +16,7 @@ namespace DorlaNix
             // Timestamp for the report header. It is taken once, so the date shown is when
             // generation started.
             DateTime my_time = DateTime.Now;
-            string empty = " ";
+            string blank_unit = " ";
             // The writer below opens in append mode, so the old file is removed first. Without
             // this, each new report would be added after the previous one. File.Delete does not
             // throw when the file is absent.
@@ -42,10 +42,10 @@ namespace DorlaNix
             // Every label is padded with dots to 28 characters so the values line up in one
             // column. For example, "  P Lug =" is 9 characters and gets 19 dots. A label longer
             // than 28 characters is left unpadded and pushes its value right.
-            var aaa = "  P Lug =".PadRight(28, '.');
-            var bbb = "  Angle =".PadRight(28, '.');
-            var ccc = "  P Axial =".PadRight(28, '.');
-            var ddd = "  P Trans =".PadRight(28, '.');
+            var load1 = "  P Lug =".PadRight(28, '.');
+            var load2 = "  Angle =".PadRight(28, '.');
+            var load3 = "  P Axial =".PadRight(28, '.');
+            var load4 = "  P Trans =".PadRight(28, '.');
             var lugld1 = "  MATERIAL".PadRight(28, '.');
             var lugld2 = "  Ftu =".PadRight(28, '.');
             var lugld3 = "  Fty =".PadRight(28, '.');
@@ -100,14 +100,14 @@ namespace DorlaNix
             // The {0,-10:f0} field left-aligns the value in 10 characters with no decimals. The
             // {1,3} field right-aligns the unit in 3 characters, which keeps the "See Note" text
             // after the tab in a steady column.
-            file_stream.WriteLine(aaa + " {0,-10:f0} {1,3}", lug_dll.pmag, unit_type.force);
+            file_stream.WriteLine(load1 + " {0,-10:f0} {1,3}", lug_dll.pmag, unit_type.force);
             // Loads and angles use f2 and forces use f0. Changing a format changes only the report
             // text, not the stored values.
-            file_stream.WriteLine(bbb + " {0,-10:f2} {1,3}", lug_dll.angle, unit_type.angle);
+            file_stream.WriteLine(load2 + " {0,-10:f2} {1,3}", lug_dll.angle, unit_type.angle);
             // The "See Note N" numbers written here and below must match the note lines written at
             // the end. Adding or removing a tagged row means renumbering both places.
-            file_stream.WriteLine(ccc + " {0,-10:f0} {1,3}\tSee Note 1", lug_dll.pax, unit_type.force);
-            file_stream.WriteLine(ddd + " {0,-10:f0} {1,3}\tSee Note 2", lug_dll.ptran, unit_type.force);
+            file_stream.WriteLine(load3 + " {0,-10:f0} {1,3}\tSee Note 1", lug_dll.pax, unit_type.force);
+            file_stream.WriteLine(load4 + " {0,-10:f0} {1,3}\tSee Note 2", lug_dll.ptran, unit_type.force);
             file_stream.WriteLine("");
             file_stream.WriteLine("*LUG MATERIAL PROPERTY ALLOWABLES*");
             file_stream.WriteLine("");
@@ -164,7 +164,7 @@ namespace DorlaNix
             // Dimensionless factors pass a single space in place of a unit. This fills the
             // 3-character unit field so their "See Note" text stays aligned with the rows that
             // have units.
-            file_stream.WriteLine(bearing1 + " {0,-10:f3} {1,3}\tSee Note 12", lug_dll.Kbr, empty);
+            file_stream.WriteLine(bearing1 + " {0,-10:f3} {1,3}\tSee Note 12", lug_dll.Kbr, blank_unit);
             file_stream.WriteLine(bearing2 + " {0,-10:f0} {1,3}\tSee Note 13", lug_dll.Fbru, unit_type.pressure);
             file_stream.WriteLine(bearing3 + " {0,-10:f0} {1,3}\tSee Note 14", lug_dll.Pbru, unit_type.force);
             file_stream.WriteLine("");
@@ -172,13 +172,13 @@ namespace DorlaNix
             file_stream.WriteLine("");
             file_stream.WriteLine(axial1 + " {0,-10:f3}", lug_dll.Fratio);
             file_stream.WriteLine(axial2 + " {0,-10:f3}", lug_dll.Eratio);
-            file_stream.WriteLine(axial3 + " {0,-10:f3} {1,3}\tSee Note 15", lug_dll.Knu, empty);
+            file_stream.WriteLine(axial3 + " {0,-10:f3} {1,3}\tSee Note 15", lug_dll.Knu, blank_unit);
             file_stream.WriteLine(axial4 + " {0,-10:f0} {1,3}\tSee Note 16", lug_dll.Fnu, unit_type.pressure);
             file_stream.WriteLine(axial5 + " {0,-10:f0} {1,3}\tSee Note 17", lug_dll.Pnu, unit_type.force);
             file_stream.WriteLine("");
             file_stream.WriteLine("*LUG TRANSVERSE STRENGTH (UNIFORM TRANSVERSE LOAD)*");
             file_stream.WriteLine("");
-            file_stream.WriteLine(cross1 + " {0,-10:f3} {1,3}\tSee Note 18", lug_dll.Ktru, empty);
+            file_stream.WriteLine(cross1 + " {0,-10:f3} {1,3}\tSee Note 18", lug_dll.Ktru, blank_unit);
             file_stream.WriteLine(cross2 + " {0,-10:f0} {1,3}\tSee Note 19", lug_dll.Ftru, unit_type.pressure);
             file_stream.WriteLine(cross3 + " {0,-10:f0} {1,3}\tSee Note 20", lug_dll.Ptru, unit_type.force);
             file_stream.WriteLine("");
@@ -191,7 +191,7 @@ namespace DorlaNix
             file_stream.WriteLine(ms5 + " {0,-10:f3}", lug_dll.lf);
             // The margin of safety is dimensionless, so it also uses the blank unit, to keep the
             // note column aligned.
-            file_stream.WriteLine(ms6 + " {0,-10:f3} {1,3}\tSee Note 22", lug_dll.MS, empty);
+            file_stream.WriteLine(ms6 + " {0,-10:f3} {1,3}\tSee Note 22", lug_dll.MS, blank_unit);
             file_stream.WriteLine("");
             file_stream.WriteLine("");
             file_stream.WriteLine("*NOTES*");
@@ -292,7 +292,7 @@ namespace DorlaNix
                 TextBoxExtensions.SetWaterMark(TextBox12, unit_type.length);
                 TextBoxExtensions.SetWaterMark(TextBox13, unit_type.length);
             }
-            // Blank boxes are skipped so they stay blank. Converting them would turn an empty
+            // Blank boxes are skipped so they stay blank. Converting them would turn an blank_unit
             // entry into "0", since Conversion.Val of "" is 0.
             if (Operators.CompareString(TextBox15.Text, "", false) != 0)
             {

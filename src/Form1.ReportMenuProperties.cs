@@ -528,10 +528,10 @@ namespace DorlaNix
             {
                 var withEventsField_TextBox63 = _TextBox63;
                 if (withEventsField_TextBox63 != null)
-                    withEventsField_TextBox63.TextChanged -= CheckReportInuput;
+                    withEventsField_TextBox63.TextChanged -= CheckReportInput;
                 _TextBox63 = value;
                 if (_TextBox63 != null)
-                    _TextBox63.TextChanged += CheckReportInuput;
+                    _TextBox63.TextChanged += CheckReportInput;
             }
         }
 
@@ -563,10 +563,10 @@ namespace DorlaNix
             {
                 var withEventsField_TextBox62 = _TextBox62;
                 if (withEventsField_TextBox62 != null)
-                    withEventsField_TextBox62.TextChanged -= CheckReportInuput;
+                    withEventsField_TextBox62.TextChanged -= CheckReportInput;
                 _TextBox62 = value;
                 if (_TextBox62 != null)
-                    _TextBox62.TextChanged += CheckReportInuput;
+                    _TextBox62.TextChanged += CheckReportInput;
             }
         }
 
@@ -598,10 +598,10 @@ namespace DorlaNix
             {
                 var withEventsField_TextBox61 = _TextBox61;
                 if (withEventsField_TextBox61 != null)
-                    withEventsField_TextBox61.TextChanged -= CheckReportInuput;
+                    withEventsField_TextBox61.TextChanged -= CheckReportInput;
                 _TextBox61 = value;
                 if (_TextBox61 != null)
-                    _TextBox61.TextChanged += CheckReportInuput;
+                    _TextBox61.TextChanged += CheckReportInput;
             }
         }
 
@@ -633,10 +633,10 @@ namespace DorlaNix
             {
                 var withEventsField_TextBox37 = _TextBox37;
                 if (withEventsField_TextBox37 != null)
-                    withEventsField_TextBox37.TextChanged -= CheckReportInuput;
+                    withEventsField_TextBox37.TextChanged -= CheckReportInput;
                 _TextBox37 = value;
                 if (_TextBox37 != null)
-                    _TextBox37.TextChanged += CheckReportInuput;
+                    _TextBox37.TextChanged += CheckReportInput;
             }
         }
 
@@ -668,10 +668,10 @@ namespace DorlaNix
             {
                 var withEventsField_TextBox35 = _TextBox35;
                 if (withEventsField_TextBox35 != null)
-                    withEventsField_TextBox35.TextChanged -= CheckReportInuput;
+                    withEventsField_TextBox35.TextChanged -= CheckReportInput;
                 _TextBox35 = value;
                 if (_TextBox35 != null)
-                    _TextBox35.TextChanged += CheckReportInuput;
+                    _TextBox35.TextChanged += CheckReportInput;
             }
         }
 
@@ -703,10 +703,10 @@ namespace DorlaNix
             {
                 var withEventsField_TextBox64 = _TextBox64;
                 if (withEventsField_TextBox64 != null)
-                    withEventsField_TextBox64.TextChanged -= CheckReportInuput;
+                    withEventsField_TextBox64.TextChanged -= CheckReportInput;
                 _TextBox64 = value;
                 if (_TextBox64 != null)
-                    _TextBox64.TextChanged += CheckReportInuput;
+                    _TextBox64.TextChanged += CheckReportInput;
             }
         }
 
@@ -938,10 +938,10 @@ namespace DorlaNix
             {
                 var withEventsField_Button27 = _Button27;
                 if (withEventsField_Button27 != null)
-                    withEventsField_Button27.Click -= ClearLugForm;
+                    withEventsField_Button27.Click -= ClearReport;
                 _Button27 = value;
                 if (_Button27 != null)
-                    _Button27.Click += ClearLugForm;
+                    _Button27.Click += ClearReport;
             }
         }
 
@@ -983,7 +983,7 @@ namespace DorlaNix
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler analyticsHandler = (a0, a1) => { man_geo_man_analytics(); };
+                System.EventHandler analyticsHandler = (a0, a1) => { man_geo_start_analytics(); };
                 var withEventsField_RadioButton4 = _RadioButton4;
                 if (withEventsField_RadioButton4 != null)
                 {

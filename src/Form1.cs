@@ -204,7 +204,7 @@ namespace DorlaNix
 
 		private int TabRef;
 
-		private Rectangle rimage;
+		private Rectangle tabHeaderRect;
 
 		private object argument;
 
