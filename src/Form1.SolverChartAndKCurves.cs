@@ -141,23 +141,23 @@ namespace DorlaNix
         {
             ARCMATH arcmath = new ARCMATH();
             int num = 99;
-            double[] x2 = new double[num + 1];
-            double[] array2 = new double[num + 1];
-            double[] array3 = new double[num + 1];
-            double[] array4 = new double[num + 1];
-            double[] array5 = new double[num + 1];
+            double[] dOverW = new double[num + 1];
+            double[] knuActive = new double[num + 1];
+            double[] knu10 = new double[num + 1];
+            double[] knu08 = new double[num + 1];
+            double[] knu06 = new double[num + 1];
             // The loops index 0 through num, so linspace must return at least num + 1 = 100 values
             // spanning 0 to 1.
-            x2 = arcmath.linspace(num, 0.0, 1.0);
+            dOverW = arcmath.linspace(num, 0.0, 1.0);
             for (int i = 0; i <= num; i++)
             {
                 // Only the yield strength argument differs between the four calls. The reference
                 // curves pass Ftu * 1.0, Ftu * 0.8 and Ftu * 0.6 so their ratios match the series
                 // names.
-                array2[i] = Kten(x2[i], Ftu, Fty, 0.0, 1.0, 1.0, 1.0, E, 1.0, 1.0, elong, 1, 0, 1.0);
-                array3[i] = Kten(x2[i], Ftu, Ftu * 1.0, 0.0, 1.0, 1.0, 1.0, E, 1.0, 1.0, elong, 1, 0, 1.0);
-                array4[i] = Kten(x2[i], Ftu, Ftu * 0.8, 0.0, 1.0, 1.0, 1.0, E, 1.0, 1.0, elong, 1, 0, 1.0);
-                array5[i] = Kten(x2[i], Ftu, Ftu * 0.6, 0.0, 1.0, 1.0, 1.0, E, 1.0, 1.0, elong, 1, 0, 1.0);
+                knuActive[i] = Kten(dOverW[i], Ftu, Fty, 0.0, 1.0, 1.0, 1.0, E, 1.0, 1.0, elong, 1, 0, 1.0);
+                knu10[i] = Kten(dOverW[i], Ftu, Ftu * 1.0, 0.0, 1.0, 1.0, 1.0, E, 1.0, 1.0, elong, 1, 0, 1.0);
+                knu08[i] = Kten(dOverW[i], Ftu, Ftu * 0.8, 0.0, 1.0, 1.0, 1.0, E, 1.0, 1.0, elong, 1, 0, 1.0);
+                knu06[i] = Kten(dOverW[i], Ftu, Ftu * 0.6, 0.0, 1.0, 1.0, 1.0, E, 1.0, 1.0, elong, 1, 0, 1.0);
             }
 
             // Everything is cleared and auto values reset first, so replotting with new inputs
@@ -218,10 +218,10 @@ namespace DorlaNix
 
             for (int j = 0; j <= num; j++)
             {
-                series.Points.AddXY(x2[j], array2[j]);
-                series2.Points.AddXY(x2[j], array3[j]);
-                series3.Points.AddXY(x2[j], array4[j]);
-                series4.Points.AddXY(x2[j], array5[j]);
+                series.Points.AddXY(dOverW[j], knuActive[j]);
+                series2.Points.AddXY(dOverW[j], knu10[j]);
+                series3.Points.AddXY(dOverW[j], knu08[j]);
+                series4.Points.AddXY(dOverW[j], knu06[j]);
             }
 
             // Series indices 0 to 3 match the order of the Add calls. This holds only because
@@ -276,16 +276,16 @@ namespace DorlaNix
         {
             ARCMATH arcmath = new ARCMATH();
             int num = 99;
-            double[] x2 = new double[num + 1];
-            double[] array2 = new double[num + 1];
-            double[] array3 = new double[num + 1];
+            double[] havgOverD = new double[num + 1];
+            double[] ktru = new double[num + 1];
+            double[] ktry = new double[num + 1];
             // The curves stop at 1.48 while the axis runs to 1.6 and the marker is allowed up to
             // 1.5, so a point between 1.48 and 1.5 sits past the drawn curves.
-            x2 = arcmath.linspace(num, 0.0, 1.48);
+            havgOverD = arcmath.linspace(num, 0.0, 1.48);
             for (int i = 0; i <= num; i++)
             {
-                array2[i] = Ktran(1.0, x2[i], 1.0, 1.0, 0.0, 1.0, 1.0, 1.0, 1.0, 1.0, 1, 0, 1.0);
-                array3[i] = Ktran(1.0, x2[i], 2.0, 1.0, 0.0, 1.0, 1.0, 1.0, 1.0, 1.0, 1, 0, 1.0);
+                ktru[i] = Ktran(1.0, havgOverD[i], 1.0, 1.0, 0.0, 1.0, 1.0, 1.0, 1.0, 1.0, 1, 0, 1.0);
+                ktry[i] = Ktran(1.0, havgOverD[i], 2.0, 1.0, 0.0, 1.0, 1.0, 1.0, 1.0, 1.0, 1, 0, 1.0);
             }
 
             KtruChart.Series.Clear();
@@ -329,8 +329,8 @@ namespace DorlaNix
 
             for (int j = 0; j <= num; j++)
             {
-                series.Points.AddXY(x2[j], array2[j]);
-                series2.Points.AddXY(x2[j], array3[j]);
+                series.Points.AddXY(havgOverD[j], ktru[j]);
+                series2.Points.AddXY(havgOverD[j], ktry[j]);
             }
 
             // The yield series is added before the ultimate one, so Series[0] is yield (orange,
@@ -374,14 +374,14 @@ namespace DorlaNix
         {
             ARCMATH arcmath = new ARCMATH();
             int num = 99;
-            double[] x2 = new double[num + 1];
-            double[] array2 = new double[num + 1];
+            double[] eOverD = new double[num + 1];
+            double[] kbru = new double[num + 1];
             // The curve spans 0.5 to 2.395, inside the 0.4 to 2.4 axis. The marker check below
             // uses 0.5 to 2.4 rather than the axis minimum.
-            x2 = arcmath.linspace(num, 0.5, 2.395);
+            eOverD = arcmath.linspace(num, 0.5, 2.395);
             for (int i = 0; i <= num; i++)
             {
-                array2[i] = Kbearing(x2[i], 1.0, 1.0, 0.0, 1.0, 1.0, 1.0, 1.0, 1.0, 1, 0, 1.0);
+                kbru[i] = Kbearing(eOverD[i], 1.0, 1.0, 0.0, 1.0, 1.0, 1.0, 1.0, 1.0, 1, 0, 1.0);
             }
 
             KbrChart.Series.Clear();
@@ -422,7 +422,7 @@ namespace DorlaNix
 
             for (int j = 0; j <= num; j++)
             {
-                series.Points.AddXY(x2[j], array2[j]);
+                series.Points.AddXY(eOverD[j], kbru[j]);
             }
 
             KbrChart.Series.Add(series);
