@@ -7,7 +7,7 @@ namespace DorlaNix
 	public partial class Form1 : Form
 	{
 		/// <summary>
-		/// Builds the window (layout per the design notes: menu, status bar and the nine pages of
+		/// Builds the window (menu, status bar and the nine pages of
 		/// TabControl1). Every control is made first, through its property so that its handlers are
 		/// wired; the defaults come last, because their handlers run CalcLugGeo, which reads the
 		/// other controls.
@@ -716,7 +716,7 @@ namespace DorlaNix
 			this.ResumeLayout(false);
 			this.PerformLayout();
 
-			// Defaults last (design section 0): their handlers recalculate and redraw.
+			// Defaults last: their handlers recalculate and redraw.
 			this.RadioButton1.Checked = true;
 			this.RadioButton3.Checked = true;
 			this.RadioButton6.Checked = true;
@@ -731,7 +731,7 @@ namespace DorlaNix
 			this.TextBox72.Text = "15";
 		}
 
-		// Layout helpers: each stands for the few designer lines it replaces.
+		// Layout helpers.
 
 		/// <summary>Sets a control's bounds and (if given) its caption, and adds it to parent (if given).</summary>
 		private static T Put<T>(Control parent, T control, int x, int y, int width, int height, string text = null) where T : Control

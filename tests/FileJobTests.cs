@@ -128,8 +128,7 @@ namespace DorlaNix.Tests
             Assert.Equal(5, rows.Length);
             Assert.Equal(new[] { 0.5, 0.8 }, rows[0].Take(2));
             Assert.Equal(new[] { 1.0, 1.2 }, rows[4].Take(2));
-            Assert.Equal(Form1.lug_data(65000, 48000, 10.5e6, 0.12, 1, 1, 1, 1, 0.75, 1.0, 0.5, 0, 0, 0, 0, 1.15, 1, 0, 5000, 30, 0, 0, 0, 0, 0,
-                0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0).MS, rows[2][2], 9);
+            Assert.Equal(EngineTests.Lug(D: 0.75).MS, rows[2][2], 9);
 
             f.RadioButton13.Checked = true;
             f.TextBox71.Text = "3";

@@ -93,7 +93,7 @@ namespace DorlaNix.Tests
             }
         }
 
-        /// <summary>The example lug of the issues, typed into pages 0 and 1 in US units.</summary>
+        /// <summary>The example lug, typed into pages 0 and 1 in US units.</summary>
         internal static void TypeLug(Form1 f, string p = "5000", string angle = "30", string t = "0.5")
         {
             f.TextBox38.Text = "65000";
