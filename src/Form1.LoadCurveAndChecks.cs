@@ -144,7 +144,7 @@ namespace DorlaNix
             // markers all keep the same scale across redraws.
             ChartArea.AxisX.Maximum = 1.1d;
             ChartArea.AxisX.Minimum = 0.0d;
-            ChartArea.AxisY.Maximum = 1d * 1.1d;
+            ChartArea.AxisY.Maximum = 1.1d;
             ChartArea.AxisY.Minimum = 0.0d;
             // GRID SPACINGS:
             ChartArea.AxisX.MajorGrid.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Dot;
@@ -627,14 +627,14 @@ namespace DorlaNix
         private void TextBox7_TextChanged(object sender, EventArgs e)
         {
             // Empty text is skipped and any error already shown stays in place.
-            if (Operators.CompareString(TextBox7.Text, "", false) != 0)
+            if (TextBox7.Text != "")
             {
                 if (Information.IsNumeric(TextBox7.Text) && Conversions.ToDouble(TextBox7.Text) >= 0.4d & Conversions.ToDouble(TextBox7.Text) <= 2.4d)
                     ErrorProvider1.SetError(TextBox49, string.Empty);
                 else
                 {
-                    string errList = "The known effciency factors for e/D are in the range of 0.4 to 2.4." + "\r\n" + "Your e/D value is outside of this range. DorlaNix™ will use the last" + "\r\n" + "available value for Kbr.";
-                    ErrorProvider1.SetError(TextBox49, errList);
+                    string errMsg = "The known effciency factors for e/D are in the range of 0.4 to 2.4." + "\r\n" + "Your e/D value is outside of this range. DorlaNix™ will use the last" + "\r\n" + "available value for Kbr.";
+                    ErrorProvider1.SetError(TextBox49, errMsg);
                 }
             }
         }
@@ -645,15 +645,15 @@ namespace DorlaNix
         /// </summary>
         private void TextBox8_TextChanged(object sender, System.EventArgs e)
         {
-            if (Operators.CompareString(TextBox8.Text, "", false) != 0)
+            if (TextBox8.Text != "")
             {
                 // The accepted D/W range is 0 to 1 inclusive. The message appears on TextBox55.
                 if (Information.IsNumeric(TextBox8.Text) && Conversions.ToDouble(TextBox8.Text) >= 0.0d & Conversions.ToDouble(TextBox8.Text) <= 1.0d)
                     ErrorProvider1.SetError(TextBox55, string.Empty);
                 else
                 {
-                    string errList = "The known effciency factors for D/W are in the range of 0 to 1." + "\r\n" + "Your D/W value is outside of this range. DorlaNix™ will use the last" + "\r\n" + "available value for Knu.";
-                    ErrorProvider1.SetError(TextBox55, errList);
+                    string errMsg = "The known effciency factors for D/W are in the range of 0 to 1." + "\r\n" + "Your D/W value is outside of this range. DorlaNix™ will use the last" + "\r\n" + "available value for Knu.";
+                    ErrorProvider1.SetError(TextBox55, errMsg);
                 }
             }
         }
@@ -664,7 +664,7 @@ namespace DorlaNix
         /// </summary>
         private void TextBox2_TextChanged(object sender, EventArgs e)
         {
-            if (Operators.CompareString(TextBox2.Text, "", false) != 0)
+            if (TextBox2.Text != "")
             {
                 // The accepted h avg/D range is 0 to 1.5 inclusive. The message appears on
                 // TextBox50.
@@ -672,8 +672,8 @@ namespace DorlaNix
                     ErrorProvider1.SetError(TextBox50, string.Empty);
                 else
                 {
-                    string errList = "The known effciency factors for h avg/D are in the range of 0 to 1.5" + "\r\n" + "Your h avg/D value is outside of this range. DorlaNix™ will use the last" + "\r\n" + "available value for Ktru.";
-                    ErrorProvider1.SetError(TextBox50, errList);
+                    string errMsg = "The known effciency factors for h avg/D are in the range of 0 to 1.5" + "\r\n" + "Your h avg/D value is outside of this range. DorlaNix™ will use the last" + "\r\n" + "available value for Ktru.";
+                    ErrorProvider1.SetError(TextBox50, errMsg);
                 }
             }
         }

@@ -292,81 +292,81 @@ namespace DorlaNix
                 TextBoxExtensions.SetWaterMark(TextBox12, unit_type.length);
                 TextBoxExtensions.SetWaterMark(TextBox13, unit_type.length);
             }
-            // Blank boxes are skipped so they stay blank. Converting them would turn an blank_unit
+            // Blank boxes are skipped so they stay blank. Converting them would turn an empty
             // entry into "0", since Conversion.Val of "" is 0.
-            if (Operators.CompareString(TextBox15.Text, "", false) != 0)
+            if (TextBox15.Text != "")
             {
                 // Dividing by metprscnv undoes the multiplication done in ConvertToMetricUnits.
                 // Each direction rounds the result, so switching units back and forth can shift a
                 // value in its last kept digit.
                 TextBox15.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox15.Text) / metprscnv, 2));
             }
-            if (Operators.CompareString(TextBox38.Text, "", false) != 0)
+            if (TextBox38.Text != "")
             {
                 TextBox38.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox38.Text) / metprscnv, 2));
             }
-            if (Operators.CompareString(TextBox54.Text, "", false) != 0)
+            if (TextBox54.Text != "")
             {
                 TextBox54.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox54.Text) / metprscnv, 2));
             }
-            if (Operators.CompareString(TextBox1.Text, "", false) != 0)
+            if (TextBox1.Text != "")
             {
                 // These three lengths are rounded to 4 decimals, while the other lengths are
                 // rounded to 2. The coarser rounding loses more precision on each switch.
                 TextBox1.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox1.Text) / metlncnv, 4));
             }
-            if (Operators.CompareString(TextBox3.Text, "", false) != 0)
+            if (TextBox3.Text != "")
             {
                 TextBox3.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox3.Text) / metlncnv, 4));
             }
-            if (Operators.CompareString(TextBox4.Text, "", false) != 0)
+            if (TextBox4.Text != "")
             {
                 TextBox4.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox4.Text) / metlncnv, 4));
             }
-            if (Operators.CompareString(TextBox41.Text, "", false) != 0)
+            if (TextBox41.Text != "")
             {
                 TextBox41.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox41.Text) / metlncnv, 2));
             }
-            if (Operators.CompareString(TextBox42.Text, "", false) != 0)
+            if (TextBox42.Text != "")
             {
                 TextBox42.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox42.Text) / metlncnv, 2));
             }
-            if (Operators.CompareString(TextBox16.Text, "", false) != 0)
+            if (TextBox16.Text != "")
             {
                 TextBox16.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox16.Text) / metfcnv, 2));
             }
-            if (Operators.CompareString(TextBox17.Text, "", false) != 0)
+            if (TextBox17.Text != "")
             {
                 TextBox17.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox17.Text) / metfcnv, 2));
             }
-            if (Operators.CompareString(TextBox39.Text, "", false) != 0)
+            if (TextBox39.Text != "")
             {
                 TextBox39.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox39.Text) / metfcnv, 2));
             }
-            if (Operators.CompareString(TextBox65.Text, "", false) != 0)
+            if (TextBox65.Text != "")
             {
                 // Converts Celsius to Fahrenheit with F = C × 9/5 + 32. For example, 100 °C
                 // becomes 212 °F and −40 stays −40. This is an offset conversion, so it uses no
                 // scale constant.
                 TextBox65.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox65.Text) * 9.0 / 5.0 + 32.0, 2));
             }
-            if (Operators.CompareString(TextBox29.Text, "", false) != 0)
+            if (TextBox29.Text != "")
             {
                 TextBox29.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox29.Text) / metlncnv, 2));
             }
-            if (Operators.CompareString(TextBox30.Text, "", false) != 0)
+            if (TextBox30.Text != "")
             {
                 TextBox30.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox30.Text) / metlncnv, 2));
             }
-            if (Operators.CompareString(TextBox31.Text, "", false) != 0)
+            if (TextBox31.Text != "")
             {
                 TextBox31.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox31.Text) / metlncnv, 2));
             }
-            if (Operators.CompareString(TextBox70.Text, "", false) != 0)
+            if (TextBox70.Text != "")
             {
                 TextBox70.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox70.Text) / metlncnv, 2));
             }
-            if (Operators.CompareString(TextBox71.Text, "", false) != 0)
+            if (TextBox71.Text != "")
             {
                 TextBox71.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox71.Text) / metlncnv, 2));
             }
@@ -422,76 +422,76 @@ namespace DorlaNix
                 TextBoxExtensions.SetWaterMark(TextBox12, unit_type.length);
                 TextBoxExtensions.SetWaterMark(TextBox13, unit_type.length);
             }
-            if (Operators.CompareString(TextBox15.Text, "", false) != 0)
+            if (TextBox15.Text != "")
             {
                 // Multiplying by metprscnv is the inverse of the imperial path's division. The two
                 // functions must use the same constant for a round trip to return the original
                 // value, apart from rounding.
                 TextBox15.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox15.Text) * metprscnv, 2));
             }
-            if (Operators.CompareString(TextBox38.Text, "", false) != 0)
+            if (TextBox38.Text != "")
             {
                 TextBox38.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox38.Text) * metprscnv, 2));
             }
-            if (Operators.CompareString(TextBox54.Text, "", false) != 0)
+            if (TextBox54.Text != "")
             {
                 TextBox54.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox54.Text) * metprscnv, 2));
             }
-            if (Operators.CompareString(TextBox1.Text, "", false) != 0)
+            if (TextBox1.Text != "")
             {
                 TextBox1.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox1.Text) * metlncnv, 4));
             }
-            if (Operators.CompareString(TextBox3.Text, "", false) != 0)
+            if (TextBox3.Text != "")
             {
                 TextBox3.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox3.Text) * metlncnv, 4));
             }
-            if (Operators.CompareString(TextBox4.Text, "", false) != 0)
+            if (TextBox4.Text != "")
             {
                 TextBox4.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox4.Text) * metlncnv, 4));
             }
-            if (Operators.CompareString(TextBox41.Text, "", false) != 0)
+            if (TextBox41.Text != "")
             {
                 TextBox41.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox41.Text) * metlncnv, 2));
             }
-            if (Operators.CompareString(TextBox42.Text, "", false) != 0)
+            if (TextBox42.Text != "")
             {
                 TextBox42.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox42.Text) * metlncnv, 2));
             }
-            if (Operators.CompareString(TextBox16.Text, "", false) != 0)
+            if (TextBox16.Text != "")
             {
                 TextBox16.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox16.Text) * metfcnv, 2));
             }
-            if (Operators.CompareString(TextBox17.Text, "", false) != 0)
+            if (TextBox17.Text != "")
             {
                 TextBox17.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox17.Text) * metfcnv, 2));
             }
-            if (Operators.CompareString(TextBox39.Text, "", false) != 0)
+            if (TextBox39.Text != "")
             {
                 TextBox39.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox39.Text) * metfcnv, 2));
             }
-            if (Operators.CompareString(TextBox65.Text, "", false) != 0)
+            if (TextBox65.Text != "")
             {
                 // Converts Fahrenheit to Celsius with C = (F − 32) × 5/9. For example, 212 °F
                 // becomes 100 °C. The subtraction must happen before scaling.
                 TextBox65.Text = Conversions.ToString(Math.Round((Conversion.Val(TextBox65.Text) - 32.0) * 5.0 / 9.0, 2));
             }
-            if (Operators.CompareString(TextBox29.Text, "", false) != 0)
+            if (TextBox29.Text != "")
             {
                 TextBox29.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox29.Text) * metlncnv, 2));
             }
-            if (Operators.CompareString(TextBox30.Text, "", false) != 0)
+            if (TextBox30.Text != "")
             {
                 TextBox30.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox30.Text) * metlncnv, 2));
             }
-            if (Operators.CompareString(TextBox31.Text, "", false) != 0)
+            if (TextBox31.Text != "")
             {
                 TextBox31.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox31.Text) * metlncnv, 2));
             }
-            if (Operators.CompareString(TextBox70.Text, "", false) != 0)
+            if (TextBox70.Text != "")
             {
                 TextBox70.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox70.Text) * metlncnv, 2));
             }
-            if (Operators.CompareString(TextBox71.Text, "", false) != 0)
+            if (TextBox71.Text != "")
             {
                 TextBox71.Text = Conversions.ToString(Math.Round(Conversion.Val(TextBox71.Text) * metlncnv, 2));
             }

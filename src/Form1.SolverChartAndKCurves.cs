@@ -113,7 +113,7 @@ namespace DorlaNix
             string tempPath = Path.GetTempPath();
             // FileName stays empty when the dialog is cancelled or closed, so nothing is copied in
             // that case.
-            if (Operators.CompareString(dialog.FileName, "", false) != 0)
+            if (dialog.FileName != "")
             {
                 // The filter string defines a single entry, so index 1 is the only case that can
                 // arise.
