@@ -460,21 +460,21 @@ namespace DorlaNix
             stat = new int[10];
             // Tab 0 needs positive material properties, an opt_force of 0 or 1, at least one
             // positive load and all four reserve factors positive.
-            if (Ftu > 0.0d & Information.IsNumeric(Ftu) & Fty > 0.0d & Information.IsNumeric(Fty) & Modulus > 0.0d & Information.IsNumeric(Modulus) & (elong > 0.0d & Information.IsNumeric(elong)))
+            if (Ftu > 0.0d & Fty > 0.0d & Modulus > 0.0d & elong > 0.0d)
             {
-                if ((opt_force == 0 | opt_force == 1) & (p_mag > 0.0d | Paxial > 0.0d | Ptrans > 0.0d) & RFbru > 0.0d & Information.IsNumeric(RFbru) & RFtu > 0.0d & Information.IsNumeric(RFtu) & RFbry > 0.0d & Information.IsNumeric(RFbry) & RFty > 0.0d & Information.IsNumeric(RFty))
+                if ((opt_force == 0 | opt_force == 1) & (p_mag > 0.0d | Paxial > 0.0d | Ptrans > 0.0d) & RFbru > 0.0d & RFtu > 0.0d & RFbry > 0.0d & RFty > 0.0d)
                     stat[0] = 1;
             }
             else
                 stat[0] = 0;
             // With man_geo 0 only the bore, radius and thickness are needed. With man_geo 1 the
             // manual section dimensions must also be positive.
-            if (man_geo == 0 & BoreDiameter > 0.0d & Information.IsNumeric(BoreDiameter))
+            if (man_geo == 0 & BoreDiameter > 0.0d)
             {
-                if (LugRadius > 0.0d & Information.IsNumeric(LugRadius) & LugThickness > 0.0d & Information.IsNumeric(LugThickness))
+                if (LugRadius > 0.0d & LugThickness > 0.0d)
                     stat[1] = 1;
             }
-            else if (man_geo == 1 & BoreDiameter > 0.0d & Information.IsNumeric(BoreDiameter) & LugRadius > 0.0d & Information.IsNumeric(LugRadius) & LugThickness > 0.0d & Information.IsNumeric(LugThickness) & man_h0 > 0.0d & Information.IsNumeric(man_h0) & man_h1 > 0.0d & Information.IsNumeric(man_h1) & man_h2 > 0.0d & Information.IsNumeric(man_h2) & man_h3 > 0.0d & Information.IsNumeric(man_h3) & man_h4 > 0.0d & Information.IsNumeric(man_h4) & man_a > 0.0d & Information.IsNumeric(man_a) & man_e > 0.0d & Information.IsNumeric(man_e) & man_w > 0.0d & Information.IsNumeric(man_w))
+            else if (man_geo == 1 & BoreDiameter > 0.0d & LugRadius > 0.0d & LugThickness > 0.0d & man_h0 > 0.0d & man_h1 > 0.0d & man_h2 > 0.0d & man_h3 > 0.0d & man_h4 > 0.0d & man_a > 0.0d & man_e > 0.0d & man_w > 0.0d)
                 stat[1] = 1;
             // In automatic mode (man_k 0) a positive ratio is enough. In manual mode the manual
             // factor must be positive only when there is an axial load, and zero or less when
