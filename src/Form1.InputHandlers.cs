@@ -200,8 +200,9 @@ namespace DorlaNix
 
         /// <summary>
         /// This wraps the native call so the library always receives its own units. The man_geo
-        /// and man_k flags are rounded to int with the VisualBasic conversion. Dimensionless inputs (reduction factors, angles, FF, LF, the K tolerances
-        /// and elongation) are never scaled.
+        /// and man_k flags are rounded to int with the VisualBasic conversion. Dimensionless
+        /// inputs (reduction factors, angles, FF, LF, the K tolerances and elongation) are never
+        /// scaled.
         /// </summary>
         public lug_vals lug_data_w(double Ftu, double Fty, double Modulus, double elong, double RFbru, double RFtu, double RFbry, double RFty, double BoreDiameter, double LugRadius, double LugThickness, double ecc_a, double ecc_t, double alpha_ang, double beta_ang, double FF, double LF, int opt_force, double p_mag, double angle, double Paxial, double Ptrans, double KbrTol, double KtuTol, double KtruTol, double man_geo, double man_k, double man_h0, double man_h1, double man_h2, double man_h3, double man_h4, double man_a, double man_e, double man_w, double man_kbru, double man_knu, double man_ktru)
         {
@@ -251,8 +252,8 @@ namespace DorlaNix
                 lug_dll.Ftru = lug_dll.Ftru * metprscnv;
                 lug_dll.Ptru = lug_dll.Ptru * metfcnv;
                 lug_dll.Paxu = lug_dll.Paxu * metfcnv;
-                // The opt_force value 0 selects
-                // the axial/transverse pair and any other value selects the magnitude.
+                // The opt_force value 0 selects the axial/transverse pair and any other value
+                // selects the magnitude.
                 if (opt_force == 0)
                 {
                     lug_dll.pax = lug_dll.pax * metfcnv;

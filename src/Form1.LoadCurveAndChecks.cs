@@ -540,11 +540,10 @@ namespace DorlaNix
         }
 
         /// <summary>
-        /// Checks the solver page inputs for the maximised M.S.
+        /// Sets SolveCheck when the solver page holds what a sweep or a solve needs.
         /// </summary>
         private void CheckSolverInput(object sender, EventArgs e)
         {
-            // Variable Declerations:
             SolveCheck = 0;
             double x_from, x_to, y_from, y_to, y_start, target_ms, points;
             x_from = Conversion.Val(TextBox29.Text);
@@ -554,9 +553,9 @@ namespace DorlaNix
             y_start = Conversion.Val(TextBox71.Text);
             target_ms = Conversion.Val(TextBox36.Text);
             points = Conversion.Val(TextBox72.Text);
-            // Control cases where solution geometry is:
-            // 1) only lug thickness is changed
-            // 2) both of the lug thickness and lug radius is changed
+            // The two cases:
+            // 1) sweep: the X and Y ranges and the point count
+            // 2) solve: the X range, the Y start, the target M.S. and the point count
 
             // 1)
             if (x_from > 0d & x_to > 0.0d & y_from > 0.0d & y_to > 0.0d & points > 0.0d)
